@@ -1,0 +1,66 @@
+using System;
+using System.Windows.Forms;
+using Pry.Business;
+using Telerik.WinControls.UI;
+using Pry.UI.Module;
+
+namespace Pry.UI
+{
+    public partial class ExportForm : RadForm
+    {
+        /// <summary>
+        /// Each form instance creates its own Export, which every button handler below uses to copy
+        /// one sheet.
+        /// </summary>
+        Export _export = new Export();
+        Model _model = new Model();
+        Game _game = new Game();
+        Productivity _productivity = new Productivity();
+
+        public ExportForm()
+        {
+            InitializeComponent();
+        }
+
+
+        private void btnVariables_Click(object sender, EventArgs e)
+        {
+
+            _export.ExportVariablesSheet();
+
+        }
+
+        private void btnDemography_Click(object sender, EventArgs e)
+        {
+            _export.ExportDemographySheet();
+        }
+
+        private void btnImpact_Click(object sender, EventArgs e)
+        {
+            _export.ExportImpactSheet();
+        }
+
+        private void btnProductivity_Click(object sender, EventArgs e)
+        {
+            _export.ExportProductivitySheet();
+        }
+
+        private void btnActuarialTable_Click(object sender, EventArgs e)
+        {
+            _export.ExportActuar();
+        }
+
+        private void btnGame_Click(object sender, EventArgs e)
+        {
+            // The game is reset to its defaults before exporting, so the game sheet copied to the
+            // new workbook shows default values rather than the current play; swapping these two
+            // calls would export the current state instead.
+            _game.setDefault();
+            _export.ExportGameSheet();
+            
+        }
+
+
+
+    }
+}

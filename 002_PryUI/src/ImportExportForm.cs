@@ -1,0 +1,411 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Pry.Entity;
+using System.Configuration;
+using Pry.Common;
+using Pry.Business;
+
+namespace Pry.UI
+{
+    public partial class ImportExportForm : Telerik.WinControls.UI.RadForm
+    {
+        public string ModulType;
+        public readonly LibraryBo _libraryBo;
+        private readonly SqlExecutionBo _sqlExecutionBo;
+
+        public ImportExportForm()
+        {
+            InitializeComponent();
+            _libraryBo = new LibraryBo();
+            _sqlExecutionBo = new SqlExecutionBo();
+        }
+        List<ConfigurationEntity> configList = new List<ConfigurationEntity>();
+        ConfigurationEntity configInfo;
+        List<Library> libList = new List<Library>();
+        List<ExcelField> mappinField = new List<ExcelField>();
+        private void ImportExportForm_Load(object sender, EventArgs e)
+        {
+            BindLocalGrid();
+            BindConnectionName();
+            SetControlText();
+        }
+
+        private void BindLocalGrid()
+        {
+            radGridViewLocal.DataSource = null;
+            var result = _libraryBo.GetAllLibrary().ToList();
+
+            radGridViewLocal.DataSource = result;
+            if (radGridViewLocal.Columns.Contains("ImportId"))
+            {
+                radGridViewLocal.Columns["ImportId"].IsVisible = false;
+            }
+            if (radGridViewLocal.Columns.Contains("ImportData"))
+            {
+                radGridViewLocal.Columns["ImportData"].IsVisible = false;
+            }
+            if (radGridViewLocal.Columns.Contains("ChangeTracker"))
+            {
+                radGridViewLocal.Columns["ChangeTracker"].IsVisible = false;
+            }
+
+        }
+
+        private void BindRemoteGrid()
+        {
+            DataSet result = new DataSet();
+            configInfo = radDropDownConnection.SelectedValue as ConfigurationEntity;
+            if (configInfo == null)
+                configInfo = configList.FirstOrDefault(x => x.ConnectionName == Convert.ToString(radDropDownConnection.SelectedValue));
+
+            if (configInfo != null)
+            {
+                if (configInfo.ConnectionType == "MySql")
+                {
+                    result = _sqlExecutionBo.GetDataFromMySql(configInfo);
+                }
+                else if (configInfo.ConnectionType == "Sql")
+                {
+                    result = _sqlExecutionBo.GetDataFromDataBase(configInfo);
+                }
+
+                if (result.Tables.Count > 0)
+                {
+                    radGridViewRemote.DataSource = null;
+                    radGridViewRemote.DataSource = result.Tables[0];
+                    if (radGridViewRemote.Columns.Contains("ImportId"))
+                    {
+                        radGridViewRemote.Columns["ImportId"].IsVisible = false;
+                    }
+                }
+            }
+        }
+
+        private void SetControlText()
+        {
+            if (ModulType == "Import")
+            {
+                radLabelToFrom.Text = "Import From:";
+                radLabelFromTo.Text = "Import To:";
+                radButtonPush.Text = "Import";
+                
+            }
+            else if (ModulType == "Export")
+            {
+                radLabelToFrom.Text = "Export To:";
+                radLabelFromTo.Text = "Export From:";
+                radButtonPush.Text = "Export";
+            }
+        }
+
+        private void BindConnectionName()
+        {
+            if (File.Exists(GetFilePath()))
+            {
+                configList = Pry.Common.Helper.ReadXml(GetFilePath());
+                radDropDownConnection.DataSource = configList;
+                radDropDownConnection.DisplayMember = "ConnectionName";
+                radDropDownConnection.ValueMember = "ConnectionName";
+            }
+        }
+
+        private string GetFilePath()
+        {
+            string file = ConfigurationManager.AppSettings["FileName"];
+            string s2 = Application.UserAppDataPath + "\\" + file;
+            return s2;
+        }
+
+        private Pry.Entity.ImportData SaveData()
+        {
+            Pry.Entity.ImportData importData = new Pry.Entity.ImportData();
+            importData.ImportId = -1;
+            importData.FileType = "Database";
+            if (radDropDownConnection.SelectedItem != null && radDropDownConnection.Items.Count > 0)
+                importData.ConnectionName = radDropDownConnection.SelectedItem.Text;
+            return importData = _libraryBo.SaveImportData(importData);
+        }
+
+        private List<ExcelField> GetMeppingData()
+        {
+            string fileName = ConfigurationManager.AppSettings["MappingFile"];
+            string folderName = ConfigurationManager.AppSettings["FolderName"];
+            string filePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Pry\" + folderName + "//" + fileName;
+            List<ExcelField> returnList = Helper.ReadMappingXml(filePath);
+            return returnList;
+        }
+
+        private List<ExcelField> GetSQLMeppingData()
+        {
+            string fileName = "MSSQL_Mapping.xml";
+            string folderName = ConfigurationManager.AppSettings["FolderName"];
+            string filePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Pry\" + folderName + "//" + fileName;
+            List<ExcelField> returnList = Helper.ReadMappingXml(filePath);
+            return returnList;
+        }
+
+        private void ExportMySqlData()
+        {
+            StringBuilder querybuilder = new StringBuilder();
+            mappinField = GetMeppingData();
+            if (mappinField != null && mappinField.Count > 0)
+            {
+                List<string> columnName = radGridViewRemote.Columns.Where(x => x.HeaderText != "ID").Select(x => x.HeaderText).ToList<string>();
+                if (checkBoxDeleteandWrite.Checked)
+                {
+                    querybuilder.Append("TRUNCATE TABLE " + configInfo.TableName + " ;");
+                }
+                querybuilder.Append("Insert into " + configInfo.TableName + "(" + string.Join(",", columnName) + ") Values");
+
+                foreach (var selectedRow in radGridViewLocal.SelectedRows)
+                {
+                    querybuilder.Append("(");
+                    Library item = new Library();
+                    item.Model_no = -1;
+                    if (selectedRow.Cells.Count > 0)
+                    {
+                        int i = 0;
+                        for (i = 0; i < columnName.Count; i++)
+                        {
+                            string colName = Convert.ToString(GetMapColumnName(columnName[i]));
+                            string _data = "NULL";
+                            if (!string.IsNullOrEmpty(colName) && selectedRow.Cells[colName] != null)
+                            {
+                                _data = Convert.ToString(selectedRow.Cells[colName].Value);
+                                if (!string.IsNullOrEmpty(_data))
+                                {
+                                    querybuilder.Append("'" + _data.Replace("\\", "\\\\").Replace("'", "''") + "',");
+                                }
+                                else
+                                {
+                                    querybuilder.Append("NULL,");
+                                }
+                            }
+                            else
+                            {
+                                querybuilder.Append("NULL,");
+                            }
+                        }
+                    }
+                    querybuilder.Remove(querybuilder.Length - 1, 1);
+                    querybuilder.Append("),");
+                }
+                querybuilder.Remove(querybuilder.Length - 1, 1);
+                querybuilder.Append(";");
+                
+                if (!string.IsNullOrEmpty(Convert.ToString(querybuilder)))
+                {
+                    if (_sqlExecutionBo.ExportToMySql(Convert.ToString(querybuilder), configInfo))
+                    {
+                        MessageBox.Show("Data Exported successfully", "Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    else
+                    {
+                        MessageBox.Show("Data Not Exported", "Export", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+            }
+        }
+
+        private void ExportSqlData()
+        {
+            StringBuilder querybuilder = new StringBuilder();
+            mappinField = GetMeppingData();
+            if (mappinField != null && mappinField.Count > 0)
+            {
+                List<string> columnName = radGridViewRemote.Columns.Where(x => x.HeaderText != "ID").Select(x => x.HeaderText).ToList<string>();
+                if (checkBoxDeleteandWrite.Checked)
+                {
+                    querybuilder.Append("TRUNCATE TABLE " + configInfo.TableName + ";");
+                }
+                querybuilder.Append(" Insert into " + configInfo.TableName + " (" + string.Join(",", columnName) + ") Values");
+
+                foreach (var selectedRow in radGridViewLocal.SelectedRows)
+                {
+                    querybuilder.Append("(");
+                    if (selectedRow.Cells.Count > 0)
+                    {
+                        ExcelField item;
+                        object _data;
+                        string tempdata;
+                        int tempInt; decimal tempDecimal;
+
+                        for (int i = 0; i < columnName.Count; i++)
+                        {
+                            item = mappinField.FirstOrDefault(x => x.Destination == Convert.ToString(columnName[i]));
+
+                            if (item != null)
+                            {
+                                _data = string.IsNullOrEmpty(item.Source) || selectedRow.Cells[item.Source] == null ? "NULL" : selectedRow.Cells[item.Source].Value;
+                                if (item.Type == "Varchar" && _data != null)
+                                {
+                                    tempdata = _data != null ? Convert.ToString(_data) : string.Empty;
+                                    querybuilder.Append("'" + tempdata.Replace("'", "''") + "',");
+                                }
+                                else if (item.Type == "Integer" && _data != null)
+                                {
+                                    int.TryParse(Convert.ToString(_data), out tempInt);
+                                    querybuilder.Append(tempInt + ",");
+                                }
+                                else if (item.Type == "Decimal" && _data != null)
+                                {
+                                    decimal.TryParse(Convert.ToString(_data), out tempDecimal);
+                                    querybuilder.Append(tempDecimal + ",");
+                                }
+                                else
+                                {
+                                    querybuilder.Append("NULL,");
+                                }
+                            }
+                            else
+                            {
+                                querybuilder.Append("NULL,");
+                            }
+                        }
+                        querybuilder.Remove(querybuilder.Length - 1, 1);
+                        querybuilder.Append("),");
+                    }
+                }
+                querybuilder.Remove(querybuilder.Length - 1, 1);
+            }
+            if (!string.IsNullOrEmpty(Convert.ToString(querybuilder)))
+            {
+                if (_sqlExecutionBo.ExportToSql(Convert.ToString(querybuilder), configInfo))
+                {
+                    MessageBox.Show("Data Exported successfully", "Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show("Data Not Exported", "Export", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
+
+        private void radDropDownConnection_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
+        {
+            if (radDropDownConnection.Items.Count > 0 && radDropDownConnection.SelectedValue != null)
+            {
+                BindRemoteGrid();
+            }
+        }
+
+        private void radButtonPush_Click(object sender, EventArgs e)
+        {
+            if (radButtonPush.Text == "Import")
+            {
+                ImportData();
+                BindLocalGrid();
+            }
+            else if (radButtonPush.Text == "Export")
+            {
+                ExportData();
+                BindRemoteGrid();
+            }
+        }
+
+        private void ExportData()
+        {
+            if (configInfo != null)
+            {
+                if (configInfo.ConnectionType == "MySql")
+                {
+                    ExportMySqlData();
+                }
+                else if (configInfo.ConnectionType == "Sql")
+                {
+                    ExportSqlData();
+                }
+            }
+        }
+
+        private void ImportData()
+        {
+            StringBuilder querybuilder = new StringBuilder();
+            mappinField = GetMeppingData();
+            if (mappinField != null && mappinField.Count > 0)
+            {
+                List<string> columnName = radGridViewLocal.Columns.Where(x => x.HeaderText != "ImportData" && x.HeaderText != "ChangeTracker" && x.HeaderText != "Model_no").Select(x => x.HeaderText).ToList<string>();
+                try
+                {
+                    if (checkBoxDeleteandWrite.Checked)
+                    {
+                        querybuilder.Append("TRUNCATE TABLE  mstlibrary; ");
+                    }
+                    querybuilder.Append("Insert into mstlibrary (" + string.Join(",", columnName) + ") Values");
+
+                    foreach (var selectedRow in radGridViewRemote.SelectedRows)
+                    {
+                        querybuilder.Append("(");
+                        if (selectedRow.Cells.Count > 0)
+                        {
+                            ExcelField item;
+                            object _data;
+                            string tempdata;
+                            int tempInt; decimal tempDecimal;
+
+                            for (int i = 0; i < columnName.Count; i++)
+                            {
+                                item = mappinField.FirstOrDefault(x => x.Destination == Convert.ToString(columnName[i]));
+
+                                if (item != null)
+                                {
+                                    _data = string.IsNullOrEmpty(item.Source) || selectedRow.Cells[item.Source] == null ? "NULL" : selectedRow.Cells[item.Source].Value;
+                                    if (item.Type == "Varchar" && _data != null && !string.IsNullOrEmpty(Convert.ToString(_data)))
+                                    {
+                                        tempdata = _data != null ? Convert.ToString(_data) : string.Empty;
+                                        querybuilder.Append("'" + tempdata.Replace("'", "''") + "',");
+                                    }
+                                    else if (item.Type == "Integer" && _data != null && !string.IsNullOrEmpty(Convert.ToString(_data)))
+                                    {
+                                        int.TryParse(Convert.ToString(_data), out tempInt);
+                                        querybuilder.Append(tempInt + ",");
+                                    }
+                                    else if (item.Type == "Decimal" && _data != null && !string.IsNullOrEmpty(Convert.ToString(_data)))
+                                    {
+                                        decimal.TryParse(Convert.ToString(_data), out tempDecimal);
+                                        querybuilder.Append(tempDecimal + ",");
+                                    }
+                                    else
+                                    {
+                                        querybuilder.Append("NULL,");
+                                    }
+                                }
+                                else
+                                {
+                                    querybuilder.Append("NULL,");
+                                }
+                            }
+                            querybuilder.Remove(querybuilder.Length - 1, 1);
+                            querybuilder.Append("),");
+                        }
+                    }
+                    querybuilder.Remove(querybuilder.Length - 1, 1);
+                    if (_libraryBo.ExecuteStoreCommand(Convert.ToString(querybuilder)))
+                    {
+                        MessageBox.Show("Data imported successfully.", "Library", MessageBoxButtons.OK, MessageBoxIcon.Question);
+                    }
+                    else
+                    {
+                        MessageBox.Show("Oops,Data not imported !", "Library", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Oops,Data not imported !", "Library", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
+        private string GetMapColumnName(string importCol)
+        {
+            ExcelField item = mappinField.FirstOrDefault(x => x.Source == importCol);
+            return item != null ? item.Destination : string.Empty;
+        }
+    }
+}

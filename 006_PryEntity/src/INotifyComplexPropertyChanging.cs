@@ -1,0 +1,9 @@
+using System;
+
+namespace Pry.Entity
+{
+    public interface INotifyComplexPropertyChanging
+    {
+        event EventHandler ComplexPropertyChanging;
+    }
+}

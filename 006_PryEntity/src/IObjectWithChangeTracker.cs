@@ -1,0 +1,10 @@
+namespace Pry.Entity
+{
+    public interface IObjectWithChangeTracker
+    {
+        ObjectChangeTracker ChangeTracker
+        {
+            get;
+        }
+    }
+}
