@@ -10,14 +10,14 @@ namespace Pry.Common
     public enum ImportType
     {
         Excel=1,
-        CSV=2,
+        Csv=2,
         DataBase=3
     }
     public enum DataType{
-        Integer=1,
+        Int=1,
         Varchar=2,
         Boolean=3,
-        Decimal=4,
+        Float=4,
         Double=5,
         Nvarchar=6,
         Numeric=7
