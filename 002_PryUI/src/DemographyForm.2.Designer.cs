@@ -482,7 +482,7 @@ namespace Pry.UI
 			this.lblB5 = new Telerik.WinControls.UI.RadLabel();
 			this.lblB4 = new Telerik.WinControls.UI.RadLabel();
 			this.radLabel126 = new Telerik.WinControls.UI.RadLabel();
-			this.rootRadElement = new Telerik.WinControls.RootRadElement();
+			this.object_d196b1cf_de91_4102_afa3_10bfda1f1306 = new Telerik.WinControls.RootRadElement();
 			this.lblL2 = new Telerik.WinControls.UI.RadLabel();
 			this.btnU4 = new Telerik.WinControls.UI.RadButton();
 			((System.ComponentModel.ISupportInitialize)(this.lblB2)).BeginInit();

@@ -22,6 +22,12 @@ namespace Pry.UI
         {
 
         }
+
+        private void DemographyForm_Shown(object sender, EventArgs e)
+        {
+            _dem.InitialiseDemySheet();
+            BindData();
+        }
         #region Offtake-From 4(Count) To Section(Value)
 
         private void btnI4_Click(object sender, EventArgs e)

@@ -10,11 +10,6 @@ using Telerik.WinControls.Themes;
 
 using Pry.Entity;
 using Pry.Business;
-using Pry.Common.Constants;
-using Pry.Common.Exceptions;
-using Pry.Common.Log;
-using Pry.Common.Queues;
-using Pry.Common.Utilities;
 
 namespace Pry.UI
 {

@@ -49,18 +49,18 @@ namespace Pry.UI
         private GlobalData()
         {
             VariablesData = new Variables();
-            CurrentLibrary = new Library();
+            CurrentLibrary = new Entity.Library();
             DemographyData = new Entity.Demography();
-            CurrentProductivity = new Productivity();
+            CurrentProductivity = new Entity.Productivity();
         }
 
         private static GlobalData _instance;
-        private Library _currentLibrary;
+        private Entity.Library _currentLibrary;
         private Variables _VariablesData;
         private Variable1 _VariablesData1;
         private Variable2 _VariablesData2;
         private Entity.Demography _DemographyData;
-        private Productivity _ProductivityData;
+        private Entity.Productivity _ProductivityData;
         private Model _GlobalModel;
         private Entity.Game _gameData;
         private Sheet11 _sheet11;
@@ -80,7 +80,7 @@ namespace Pry.UI
             }
         }
 
-        public Productivity CurrentProductivity
+        public Entity.Productivity CurrentProductivity
         {
             get
             {
@@ -135,13 +135,13 @@ namespace Pry.UI
             }
         }
 
-        public Library CurrentLibrary
+        public Entity.Library CurrentLibrary
         {
             get
             {
                 if (_currentLibrary == null)
                 {
-                    _currentLibrary = new Library();
+                    _currentLibrary = new Entity.Library();
                 }
                 return _currentLibrary;
             }

@@ -5,10 +5,8 @@ using Telerik.WinControls.UI;
 using Pry.Business;
 using Pry.Common;
 using Pry.Entity;
-using Pry.ModelProvider;
 using Pry.UI.Module;
 using Telerik.WinControls;
-using BusinessLayer;
 
 namespace Pry.UI
 {

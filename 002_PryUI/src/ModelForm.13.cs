@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Pry.Common;
-using Pry.Common.DataService;
 using Pry.Entity;
-using Pry.Util;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using Microsoft.VisualBasic;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI;
-using Pry;
 namespace Pry.UI
 {
 	public partial class ModelForm : BaseForm

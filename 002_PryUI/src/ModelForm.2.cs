@@ -8,7 +8,6 @@ namespace Pry.UI
     using Pry.Common;
     using Telerik.WinControls;
     using Telerik.WinControls.UI;
-    using Pry.Entity.Enums;
 
     public partial class ModelForm : BaseForm
     {

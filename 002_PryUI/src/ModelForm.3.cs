@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Pry.Business.Utilities;
-using Pry.Common.Utilities;
 using Pry.Entity;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.Data.SqlClient;
-using Pry.UI.Utilities;
 using Pry.Business;
 using Pry.Common;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Pry.Model.Mvc;
 using Pry.UI.Module;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Pry.Business.Report_Category_Area;
 using Pry.Entity;
-using Pry.Entity.Report_Category_Area;
 
 namespace Pry.UI
 {

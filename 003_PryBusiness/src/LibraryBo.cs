@@ -284,14 +284,14 @@ namespace Pry.Business
                 case "Species":
                     library.Species = string.IsNullOrEmpty(colValue) ? string.Empty : colValue;
                     return library;
-                case "Time_Unit":
+                case "Time_unit":
                     library.Time_unit = string.IsNullOrEmpty(colValue) ? string.Empty : colValue;
                     return library;
 
 
                 // Life_span is an integer. A cell such as "12.5" does not parse and leaves the
                 // previous value in place.
-                case "Life_Span":
+                case "Life_span":
                     int lifeSpan;
                     if (int.TryParse(colValue, out lifeSpan))
                     {
@@ -357,7 +357,7 @@ namespace Pry.Business
                     decimal mecontent;
                     if (decimal.TryParse(colValue, out mecontent))
                     {
-                        library.Ref_value_in_monet_units = mecontent;
+                        library.ME_content_of_feed = mecontent;
                     }
                     return library;
 
@@ -1585,7 +1585,7 @@ namespace Pry.Business
                     decimal etc1;
                     if (decimal.TryParse(colValue, out etc1))
                     {
-                        library.Deadweight_value1 = etc1;
+                        library.E_dens_livewght_gain1 = etc1;
                     }
                     return library;
 
@@ -1593,14 +1593,14 @@ namespace Pry.Business
                     decimal etc2;
                     if (decimal.TryParse(colValue, out etc2))
                     {
-                        library.Deadweight_value2 = etc2;
+                        library.E_dens_livewght_gain2 = etc2;
                     }
                     return library;
                 case "E_dens_livewght_gain3":
                     decimal etc3;
                     if (decimal.TryParse(colValue, out etc3))
                     {
-                        library.Deadweight_value3 = etc3;
+                        library.E_dens_livewght_gain3 = etc3;
                     }
                     return library;
 
@@ -1608,7 +1608,7 @@ namespace Pry.Business
                     decimal etc4;
                     if (decimal.TryParse(colValue, out etc4))
                     {
-                        library.Deadweight_value4 = etc4;
+                        library.E_dens_livewght_gain4 = etc4;
                     }
                     return library;
 
@@ -1616,7 +1616,7 @@ namespace Pry.Business
                     decimal etc5;
                     if (decimal.TryParse(colValue, out etc5))
                     {
-                        library.Deadweight_value5 = etc5;
+                        library.E_dens_livewght_gain5 = etc5;
                     }
                     return library;
 
@@ -1625,14 +1625,14 @@ namespace Pry.Business
                     decimal etc6;
                     if (decimal.TryParse(colValue, out etc6))
                     {
-                        library.Deadweight_value6 = etc6;
+                        library.E_dens_livewght_gain6 = etc6;
                     }
                     return library;
                 case "E_dens_livewght_gain7":
                     decimal etc7;
                     if (decimal.TryParse(colValue, out etc7))
                     {
-                        library.Deadweight_value7 = etc7;
+                        library.E_dens_livewght_gain7 = etc7;
                     }
                     return library;
                 case "Maint_req1":
@@ -1686,7 +1686,7 @@ namespace Pry.Business
                     decimal mR7;
                     if (decimal.TryParse(colValue, out mR7))
                     {
-                        library.Maint_req1 = mR7;
+                        library.Maint_req7 = mR7;
                     }
                     return library;
 

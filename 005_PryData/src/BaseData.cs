@@ -42,11 +42,7 @@ namespace Pry.Data
         }
         private Configuration GetConfigurationFile()
         {
-            string exename = AppDomain.CurrentDomain.SetupInformation.ApplicationName;
-            // The config is resolved from the current working directory, so the file is found only
-            // when that directory holds the executable.
-            string exePath = Environment.CurrentDirectory + "\\" + exename;
-            Configuration configFile = ConfigurationManager.OpenExeConfiguration(exePath);
+            Configuration configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             return configFile;
         }
     }

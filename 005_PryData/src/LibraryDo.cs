@@ -19,7 +19,7 @@ namespace Pry.Data
             _context.Libraries.AddObject(library);
             return library;
         }
-        public void ApplyChanges(Library library) { _context.ApplyChanges<Library>("Library", library); }
+        public void ApplyChanges(Library library) { _context.ApplyChanges<Library>("Libraries", library); }
         public void Delete(Library library)
         {
             _context.Libraries.DeleteObject(library);
@@ -53,6 +53,6 @@ namespace Pry.Data
             _context.ImportDatas.AddObject(importData);
             return importData;
         }
-        public void ApplyChanges(ImportData importData) { _context.ApplyChanges<ImportData>("ImportData", importData); }
+        public void ApplyChanges(ImportData importData) { _context.ApplyChanges<ImportData>("ImportDatas", importData); }
     }
 }

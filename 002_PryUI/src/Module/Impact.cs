@@ -179,7 +179,7 @@ namespace Pry.UI.Module
             // no message is shown.
             LibNoT = ((ImpactData.Cells[4, 4]) != string.Empty) ? (int.Parse(ImpactData.Cells[4, 4])) : (0);
 
-            IEnumerable<Library> libraries = _libraries.GetAllLibrary();
+            IEnumerable<Pry.Entity.Library> libraries = _libraries.GetAllLibrary();
 
             // Treatment is validated before control is even read, so only one "not listed" message
             // can appear per click.

@@ -40,12 +40,12 @@ namespace Pry.UI.Module
             get { return GlobalData.GetInstance().ImpactData; }
         }
 
-        public Demography DemographyData
+        public Pry.Entity.Demography DemographyData
         {
             get { return GlobalData.GetInstance().DemographyData; }
         }
 
-        public Library LibraryData
+        public Pry.Entity.Library LibraryData
         {
             get { return GlobalData.GetInstance().CurrentLibrary; }
         }
@@ -70,12 +70,12 @@ namespace Pry.UI.Module
             get { return GlobalData.GetInstance().VariablesData2; }
         }
 
-        public Productivity ProductivityData
+        public Pry.Entity.Productivity ProductivityData
         {
             get { return GlobalData.GetInstance().CurrentProductivity; }
         }
 
-        public Game GameData
+        public Pry.Entity.Game GameData
         {
             get { return GlobalData.GetInstance().GameData; }
         }

@@ -4,7 +4,7 @@ using System.Data.OleDb;
 using System.Reflection;
 namespace Pry.UI.Module
 {
-    public class Plots : Pry.UI.ModuleBase
+    public class Plots : Pry.UI.Module.ModuleBase
     {
         /// <summary>
         /// Builds chart points from sheet 11 rows. The ColumnLetterInModel parameter is used as a
@@ -358,7 +358,7 @@ namespace Pry.UI.Module
                 CurrentModel.LifetableRowheaders();
                 // Copies the named variable into column 33. The plotted column must match
                 // ColumnLetterInModel.
-                CurrentModel.FillModelWithPryVar(StartRowInModel:28, ColumnInModel : 7, ColumnLetterInModel :33, nameInPryvars :"Deadweight unit value");
+                CurrentModel.FillModelWithPryVar(28, 7, 33, "Deadweight unit value");
                 lst_row = 2;
                 i = CurrentModel.LifeSpan;
             }
@@ -389,7 +389,7 @@ namespace Pry.UI.Module
                 }
                 CurrentModel.LifetableRowheaders();
                 // The name string must match the entry in the variable sheet exactly as written.
-                CurrentModel.FillModelWithPryVar(StartRowInModel: 29, ColumnInModel: 6, ColumnLetterInModel: 34, nameInPryvars: "Enery content LW gain");
+                CurrentModel.FillModelWithPryVar(29, 6, 34, "Enery content LW gain");
                 lst_row = 2;
                 i = Convert.ToInt32(VariableData.Cells[23, 27]);
             }
@@ -425,7 +425,7 @@ namespace Pry.UI.Module
                 }
                 CurrentModel.LifetableRowheaders();
                 // Fills column 35, which is the column plotted below.
-                CurrentModel.FillModelWithPryVar(StartRowInModel: 30, ColumnInModel: 7, ColumnLetterInModel: 35, nameInPryvars: "Maintenance req. per unit MBW");
+                CurrentModel.FillModelWithPryVar(30, 7, 35, "Maintenance req. per unit MBW");
                 lst_row = 2;
                 i = CurrentModel.LifeSpan;
             }
@@ -456,7 +456,7 @@ namespace Pry.UI.Module
                 }
                 CurrentModel.LifetableRowheaders();
                 // Fills column 36.
-                CurrentModel.FillModelWithPryVar(StartRowInModel: 31, ColumnInModel: 6, ColumnLetterInModel: 36, nameInPryvars: "Energetic eff. coeff.");
+                CurrentModel.FillModelWithPryVar(31, 6, 36, "Energetic eff. coeff.");
                 lst_row = 2;
                 i = Convert.ToInt32(VariableData.Cells[23, 27]);
             }

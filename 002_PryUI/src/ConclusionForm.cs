@@ -1,0 +1,12 @@
+using Telerik.WinControls.UI;
+
+namespace Pry.UI
+{
+    public class ConclusionForm : RadForm
+    {
+        public ConclusionForm()
+        {
+            Text = "Conclusion";
+        }
+    }
+}

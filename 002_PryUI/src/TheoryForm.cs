@@ -1,0 +1,12 @@
+using Telerik.WinControls.UI;
+
+namespace Pry.UI
+{
+    public class TheoryForm : RadForm
+    {
+        public TheoryForm()
+        {
+            Text = "Theory";
+        }
+    }
+}
