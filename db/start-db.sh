@@ -1,6 +1,8 @@
 #!/bin/bash
 # Starts Pry's private MariaDB (port 3307, data under the checkout's ignored obj/ folder) and, once,
-# creates the database pry, its users and the tables and seed of pry.sql. Does nothing if it runs.
+# creates the database pry, its users and the tables and seed of pry.sql, and the database pryremote
+# (the "remote" one of the MySql connection type) with the same tables and models 2, 3 and 4.
+# Does nothing if it runs.
 set -e
 root=$(cd "$(dirname "$0")/.." && pwd)
 dir=$root/obj/mariadb
@@ -23,4 +25,14 @@ if ! sql -e "USE pry" 2>/dev/null; then
     CREATE USER 'pry'@'localhost' IDENTIFIED BY 'pry'; CREATE USER 'pry'@'127.0.0.1' IDENTIFIED BY 'pry';
     GRANT ALL ON pry.* TO 'pry'@'localhost'; GRANT ALL ON pry.* TO 'pry'@'127.0.0.1';"
   sql pry <"$root/db/pry.sql"
+fi
+if ! sql -e "USE pryremote" 2>/dev/null; then
+  sql -e "CREATE DATABASE pryremote CHARACTER SET utf8mb4;
+    GRANT ALL ON pryremote.* TO 'pry'@'localhost'; GRANT ALL ON pryremote.* TO 'pry'@'127.0.0.1';"
+  sql pryremote <"$root/db/pry.sql"
+  sql pryremote -e "CREATE TEMPORARY TABLE m SELECT * FROM mstlibrary;
+    UPDATE m SET Model_no = 3, ModelNr = 2, Author = 'Remote', Model = 'Remote goat herd', Species = 'Goat';
+    INSERT INTO mstlibrary SELECT * FROM m;
+    UPDATE m SET Model_no = 4, ModelNr = 3, Model = 'Remote sheep flock', Species = 'Sheep', Life_span = 120;
+    INSERT INTO mstlibrary SELECT * FROM m;"
 fi

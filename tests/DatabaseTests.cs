@@ -56,8 +56,14 @@ namespace Pry.Tests
             var seed = sql.Substring(start, sql.IndexOf(';', start) - start);
             var libraries = new LibraryBo();
             libraries.TrancateLibrary();
-            Assert.Empty(new LibraryBo().GetLibrary());
-            Assert.True(libraries.ExecuteStoreCommand(seed));
+            try
+            {
+                Assert.Empty(new LibraryBo().GetLibrary());
+            }
+            finally
+            {
+                Assert.True(libraries.ExecuteStoreCommand(seed));
+            }
             Assert.Equal(1, new LibraryBo().GetLibrary(2).ModelNr);
             Assert.False(libraries.ExecuteStoreCommand("Insert into mstlibrary (NoSuchColumn) Values(1)"));
         }

@@ -48,7 +48,9 @@ namespace Pry.Tests
 
         static void Answer()
         {
-            foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList())
+            // Only the newest dialog is answered: one may open on top of another.
+            var form = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+            if (form != null)
             {
                 var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)

@@ -6,7 +6,7 @@ namespace Pry.UI
     {
         public ConclusionForm()
         {
-            Text = "Conclusion";
+            Text = "ConclusionForm";
         }
     }
 }

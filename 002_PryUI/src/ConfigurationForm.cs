@@ -107,7 +107,7 @@ namespace Pry.UI
                 // ID assignment see the current file. If the file does not exist, configList keeps
                 // whatever it already held.
                 var fileName = ConfigurationManager.AppSettings["FileName"];
-                var outputPath = Application.UserAppDataPath + "\\" + fileName;
+                var outputPath = Path.Combine(Application.UserAppDataPath, fileName);
                 if (File.Exists(outputPath))
                 {
                     configList = Helper.ReadXml(outputPath);
@@ -290,6 +290,7 @@ namespace Pry.UI
             builder.Database = currentConfig.DatabasePath ?? string.Empty;
             builder.UserID = currentConfig.UserName ?? string.Empty;
             builder.Password = currentConfig.Password ?? string.Empty;
+            builder.Port = (uint)currentConfig.Port;
             string connectionStr = builder.ConnectionString;
             MySqlConnection connection = new MySqlConnection(connectionStr);
 

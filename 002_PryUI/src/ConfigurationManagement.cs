@@ -284,7 +284,7 @@ namespace Pry.UI
             if (configurationEntity != null)
             {
                 var cs = @"SERVER=" + configurationEntity.ServerName + ";DATABASE=" +
-                            configurationEntity.DatabasePath + ";UID=" + configurationEntity.UserName + ";PASSWORD=" + configurationEntity.Password+ ";";
+                            configurationEntity.DatabasePath + ";UID=" + configurationEntity.UserName + ";PASSWORD=" + configurationEntity.Password+ ";PORT=" + configurationEntity.Port + ";";
                
                 try
                 {
@@ -354,7 +354,7 @@ namespace Pry.UI
             // The file name comes from the FileName app setting and is placed under
             // Application.UserAppDataPath, which differs per user.
             var fileName = ConfigurationManager.AppSettings["FileName"];
-            var strPathName = Application.UserAppDataPath + "\\" + fileName;
+            var strPathName = Path.Combine(Application.UserAppDataPath, fileName);
             return strPathName;
         }
 
@@ -424,7 +424,6 @@ namespace Pry.UI
             gridViewTextBoxColumn5.Width = 174;
             gridViewCommandColumn1.EnableExpressionEditor = false;
             gridViewCommandColumn1.HeaderText = "Action";
-            gridViewCommandColumn1.IsVisible = false;
             gridViewCommandColumn1.Name = "Action";
             gridViewCommandColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             gridViewCommandColumn1.Width = 84;

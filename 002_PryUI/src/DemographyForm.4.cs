@@ -281,6 +281,9 @@ public partial class DemographyForm : RadForm {
             // This is the last of the 216 assignments. Only once it completes has every label been
             // refreshed from the current table.
             lblV31.Text = string.IsNullOrEmpty(DemographyData.Cells[31, 22])?string.Empty:Convert.ToString(Math.Round(Convert.ToDouble(DemographyData.Cells[31, 22])));
+            // The block titles name the threshold that Offtake has just applied.
+            lblB12.Text = DemographyData.Cells[12, 2];
+            lblB22.Text = DemographyData.Cells[22, 2];
         }
 }
 }

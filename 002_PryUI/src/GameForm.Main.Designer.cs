@@ -745,6 +745,21 @@ namespace Pry.UI
             this.lblF3.SuspendLayout();
             this.lblC2.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // radPanel4
+            // 
+            this.radPanel4.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.lblQ27, this.lblQ28, this.lblQ25, this.lblQ26, this.lblQ24, this.lblQ23, this.lblQ21, this.lblQ22, this.lblQ20, this.lblQ19,
+            this.lblQ17, this.lblQ18, this.lblQ16, this.lblQ15, this.lblQ13, this.lblQ14, this.lblQ12, this.lblQ10, this.lblQ11, this.lblQ9,
+            this.lblP27, this.lblP28, this.lblP25, this.lblP26, this.lblP24, this.lblP23, this.lblP21, this.lblP22, this.lblP20, this.lblP19,
+            this.lblP17, this.lblP18, this.lblP16, this.lblP15, this.lblP13, this.lblP14, this.lblP12, this.lblP10, this.lblP11, this.lblP9,
+            this.lblO27, this.lblO28, this.lblO25, this.lblO26, this.lblO24, this.lblO23, this.lblO21, this.lblO22, this.lblO20, this.lblO19,
+            this.lblO17, this.lblO18, this.lblO16, this.lblO15, this.lblO13, this.lblO14, this.lblO12, this.lblO10, this.lblO11, this.lblO9,
+            this.lblN27, this.lblN28, this.lblN25, this.lblN26, this.lblN24, this.lblN23, this.lblN21, this.lblN22, this.lblN20, this.lblN19,
+            this.lblN17, this.lblN18, this.lblN16, this.lblN15, this.lblN13, this.lblN14, this.lblN12, this.lblN10, this.lblN11, this.lblN9,
+            this.lblM27, this.lblM28, this.lblM25, this.lblM26, this.lblM24, this.lblM23, this.lblM21, this.lblM22, this.lblM20, this.lblM19,
+            this.lblM17, this.lblM18, this.lblM16, this.lblM15, this.lblM13, this.lblM14, this.lblM12, this.lblM10, this.lblM11, this.lblM9,
+            this.lblL27, this.lblL28, this.lblL25, this.lblL26, this.lblL24, this.lblL23, this.lblL21, this.lblL22});
             InitializeComponentPart2();
             InitializeComponentPart3();
             InitializeComponentPart4();

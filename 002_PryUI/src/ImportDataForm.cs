@@ -407,7 +407,7 @@ namespace Pry.UI
         private string GetFilePath()
         {
             var templateFileName = ConfigurationManager.AppSettings["FileName"];
-            var path = Application.UserAppDataPath + "\\" + templateFileName;
+            var path = Path.Combine(Application.UserAppDataPath, templateFileName);
             return path;
         }
 
@@ -774,7 +774,7 @@ namespace Pry.UI
             DataSet dataSet = new DataSet();
             string query = string.Empty;
             string connectionString = "SERVER=" + serverName + ";" + "DATABASE=" +
-                                          databaseName + ";" + "UID=" + userName + ";" + "PASSWORD=" + password + ";";
+                                          databaseName + ";" + "UID=" + userName + ";" + "PASSWORD=" + password + ";" + "PORT=" + selectedtable.FirstOrDefault().Port + ";";
             try
             {
                 using (var mySqlConnection = new MySqlConnection(connectionString))
@@ -1096,7 +1096,7 @@ namespace Pry.UI
             // by its name without the extension.
             var folderName = ConfigurationManager.AppSettings["FolderName"];
 
-            var folderPath = Application.UserAppDataPath + "\\" + folderName;
+            var folderPath = Path.Combine(Application.UserAppDataPath, folderName);
 
             var folderInfo = new DirectoryInfo(folderPath);
             if (!Directory.Exists(folderPath))
@@ -1130,8 +1130,8 @@ namespace Pry.UI
                     // is overwritten.
                     fileName = !String.IsNullOrEmpty(TextBoxMappingName.Text) ? TextBoxMappingName.Text : DropDownMappingDetail.SelectedItem.Text;
                     fileName += ".xml";
-                    var folderPath = Application.UserAppDataPath + "\\" + folderName;
-                    var mappingPath = folderPath + "\\" + fileName;
+                    var folderPath = Path.Combine(Application.UserAppDataPath, folderName);
+                    var mappingPath = Path.Combine(folderPath, fileName);
                     var folderInfo = new DirectoryInfo(folderPath);
                     if (!Directory.Exists(folderPath))
                     {
@@ -1226,7 +1226,7 @@ namespace Pry.UI
                     {
                         var fileName = DropDownMappingDetail.Text + ".xml";
                         var folderName = ConfigurationManager.AppSettings["FolderName"];
-                        var path = Application.UserAppDataPath + "\\" + folderName + "//" + fileName;
+                        var path = Path.Combine(Application.UserAppDataPath, folderName, fileName);
                         var excelFile = Helper.ReadMappingXml(path);
                         var condition = new List<ExcelField>();
                         // Entries are matched by Source name. When a saved mapping holds the same

@@ -117,7 +117,7 @@ namespace Pry.UI
         private string GetFilePath()
         {
             string file = ConfigurationManager.AppSettings["FileName"];
-            string s2 = Application.UserAppDataPath + "\\" + file;
+            string s2 = Path.Combine(Application.UserAppDataPath, file);
             return s2;
         }
 
@@ -135,7 +135,7 @@ namespace Pry.UI
         {
             string fileName = ConfigurationManager.AppSettings["MappingFile"];
             string folderName = ConfigurationManager.AppSettings["FolderName"];
-            string filePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Pry\" + folderName + "//" + fileName;
+            string filePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Pry", folderName, fileName);
             List<ExcelField> returnList = Helper.ReadMappingXml(filePath);
             return returnList;
         }

@@ -101,6 +101,7 @@ namespace Pry.UI
 
         private void radGridView1_CommandCellClick(object sender, EventArgs e)
         {
+            if (((GridViewCellEventArgs)e).Column.Name != "Load") return;
             bool validModel = true;
             System.Windows.Forms.DialogResult Result;
             // Assumes a row is selected; the command cell click is expected to have selected its

@@ -409,7 +409,8 @@ namespace Pry.UI
             this.ButtonImport.Name = "ButtonImport";
             this.ButtonImport.Text = "Import";
             this.ButtonImport.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.ButtonImport.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
+            this.ButtonImport.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+            this.ButtonImport.Click += new System.EventHandler(this.ButtonImport_Click);
             // 
             // ButtonExport
             // 
@@ -1049,6 +1050,11 @@ namespace Pry.UI
             ExportGroup.Visibility = ElementVisibility.Visible;
         }
 
+        private void ButtonImport_Click(object sender, EventArgs e)
+        {
+            DisplayInstance("Import");
+        }
+
         private void ButtonExport_Click(object sender, EventArgs e)
         {
             DisplayInstance("Export");
@@ -1209,6 +1215,7 @@ namespace Pry.UI
             {
                 CurrentExportForm = activatedMdiChild as IExport;
             }
+            SetEditOptions();
         }
 
         private void ButtonConfiguration_Click(object sender, EventArgs e)

@@ -141,11 +141,8 @@ namespace Pry.UI
             }
             else
             {
-                // This field stores into column 14 of row 22, like its siblings in columns 9 to
-                // 13. It differs from them in the recalculation it triggers: set_Litter_size here,
-                // where the other interval fields call set_Parturition_value.
                 _selectedVariables.Cells[22, 14] = txtPIntervalCount11.Text;
-                set_Litter_size();
+                set_Parturition_value();
             }
 
             displayData();

@@ -362,7 +362,7 @@ namespace Pry.UI
                 if (String.IsNullOrEmpty(_selectedVariables.Cells[14, i - 1]) ||
                     String.IsNullOrEmpty(_selectedVariables.Cells[15, i - 1]) ||
                     int.Parse(_selectedVariables.Cells[15, i - 1]) >= int.Parse(_selectedVariables.Cells[3, 11]) ||
-                    _selectedVariables.Cells[11, i - 1].Equals("0"))
+                    _selectedVariables.Cells[15, i - 1].Equals("0"))
                 {
                     _selectedVariables.Cells[14, i] = "0";
                 }

@@ -10,7 +10,7 @@ namespace Pry.UI
     /// </summary>
     public class PopupForm : RadForm
     {
-        public static string ButtonValue = "";
+        public static string ButtonValue = "Null";
 
         public PopupForm()
         {

@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Pry.UI
@@ -8,6 +10,15 @@ namespace Pry.UI
         [STAThread]
         static void Main()
         {
+            // The Import/Export window reads its mapping from the user's application data; the
+            // mapping shipped beside the program is put there when it is missing.
+            var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Pry", ConfigurationManager.AppSettings["FolderName"]);
+            var mapping = Path.Combine(folder, ConfigurationManager.AppSettings["MappingFile"]);
+            if (!File.Exists(mapping))
+            {
+                Directory.CreateDirectory(folder);
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mapping.xml"), mapping);
+            }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());

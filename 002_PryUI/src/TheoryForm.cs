@@ -6,7 +6,7 @@ namespace Pry.UI
     {
         public TheoryForm()
         {
-            Text = "Theory";
+            Text = "TheoryForm";
         }
     }
 }

@@ -50,19 +50,14 @@ namespace Pry.UI
             return Blank(29, 29, 6) && Blank(30, 30, 7) && Blank(31, 31, 6) ? "Blank" : "Set";
         }
 
-        // The cells SetPublicParameters parses; it runs only after this check has passed.
+        // The cells SetPublicParameters parses from the user's entries: the life span, by
+        // txtLifeSpanYear_Leave's rule, and the work energy, blank or a number.
         private bool PublicParameters()
         {
             int lifeSpan;
             float work;
-            string timeUnit = VariableData.Cells[2, 10];
-            string weightUnit = VariableData.Cells[4, 11];
-            if (timeUnit != "Week" && timeUnit != "Month" && timeUnit != "Year")
-                return Fail("Select Week, Month or Year as time unit, please!");
             if (!int.TryParse(VariableData.Cells[3, 11], out lifeSpan) || lifeSpan < 15 || lifeSpan > 500)
                 return Fail("Enter an age in the specified time units. If necessary modify it so that maximum time span gets at least 15 without becoming excessive. A figure lower than \n 15 can not emulate time continuity!");
-            if (weightUnit != "kg" && weightUnit != "g" && weightUnit != "t")
-                return Fail("Select kg, g or t as weight unit, please!");
             if (!string.IsNullOrEmpty(VariableData.Cells[21, 28]) && !float.TryParse(VariableData.Cells[21, 28], out work))
                 return Fail("Energy req. per day of work (% of MR): use blank or a number, please!");
             return true;
@@ -77,7 +72,6 @@ namespace Pry.UI
             for (int i = 0; i < 3; i++)
             {
                 int row = 17 + 3 * i;
-                int sum = 0;
                 if (!int.TryParse(VariableData.Cells[row, 14], out value) || value < 0 || value > 999)
                     return Fail(labels[i] + " class width: use zero or any positive number up to 999, please!");
                 if (i == 0 && (!int.TryParse(VariableData.Cells[18, 4], out value) || value < 1))
@@ -91,16 +85,13 @@ namespace Pry.UI
                     // Ages and intervals are placed on the life table rows, ages 0 to the life span.
                     if (i < 2 && count > 0 && (!int.TryParse(VariableData.Cells[row + 1, col], out value) || value > lifeSpan))
                         return Fail(labels[i] + ": counted classes must not exceed the maximum life span!");
-                    sum += count;
                 }
-                if (sum == 0)
-                    return Fail(labels[i] + ": enter at least one count, please!");
             }
             return true;
         }
 
         // Bands of from (row), thru (row + 1) and percentage (row + step - 1), read like Survival
-        // and Scrap until a blank or "0" lower bound; they must reach the life span.
+        // and Scrap until a blank or "0" lower bound.
         private bool PercentEntries(string label, int row, int firstCol, int count, int step)
         {
             int lifeSpan, from, thru, rate;
@@ -114,10 +105,8 @@ namespace Pry.UI
                     return Fail(label + ": Specify a number greater than the lower bound of the age class and not exceeding the maximum life span!");
                 if (!Whole(VariableData.Cells[row + step - 1, col], out rate) || rate < 0 || rate > 99)
                     return Fail(label + ": Whole numbers for a percentage between 1 and 99, please!");
-                if (thru == lifeSpan)
-                    return true;
             }
-            return Fail(label + ": the last age class must end at the maximum life span!");
+            return true;
         }
 
         // FillModelWithPryVar converts every cell of a block that is set.

@@ -78,7 +78,8 @@ namespace Pry.Business
                     Server = serverName ?? string.Empty,
                     Database = databaseName ?? string.Empty,
                     UserID = userName ?? string.Empty,
-                    Password = password ?? string.Empty
+                    Password = password ?? string.Empty,
+                    Port = (uint)configInfo.Port
                 }.ConnectionString;
 
                 try
@@ -126,7 +127,8 @@ namespace Pry.Business
                         Server = serverName ?? string.Empty,
                         Database = databaseName ?? string.Empty,
                         UserID = userName ?? string.Empty,
-                        Password = password ?? string.Empty
+                        Password = password ?? string.Empty,
+                        Port = (uint)configInfo.Port
                     }.ConnectionString;
                     using (MySqlConnection cnn = new MySqlConnection(connectionString))
                     {

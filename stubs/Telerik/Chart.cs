@@ -207,8 +207,9 @@ namespace Telerik.WinControls.UI
 
     /// <summary>
     /// DataBind reads the points of the first series from DataSource (properties DataXColumn and
-    /// DataYColumn of each item; no points for a null source); OnPaint draws them as a line or as
-    /// bars, after DefaultType, under the title, with the axes' ranges and label steps.
+    /// DataYColumn of each item; no points for a null source); OnPaint draws them as a line with
+    /// marked points or as bars, after DefaultType, under the title, with the axes' ranges and
+    /// label steps.
     /// </summary>
     public class RadChart : Control, ISupportInitialize
     {
@@ -218,6 +219,8 @@ namespace Telerik.WinControls.UI
         {
             DoubleBuffered = true;
             ResizeRedraw = true;
+            // A chart only shows; it takes no focus, so a scrolling form is not scrolled to it.
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         public object DataSource { get; set; }
@@ -278,9 +281,16 @@ namespace Telerik.WinControls.UI
                     g.FillRectangle(Brushes.SteelBlue, p.X - width / 2, Math.Min(p.Y, py(0)), width, Math.Abs(py(0) - p.Y));
                 }
             }
-            else if (shown.Length > 1)
+            else
             {
-                g.DrawLines(Pens.SteelBlue, shown);
+                if (shown.Length > 1)
+                {
+                    g.DrawLines(Pens.SteelBlue, shown);
+                }
+                foreach (var p in shown)
+                {
+                    g.FillEllipse(Brushes.SteelBlue, p.X - 2, p.Y - 2, 4, 4);
+                }
             }
         }
 

@@ -108,6 +108,8 @@ namespace Telerik.WinControls.UI
     {
         public RadButton()
         {
+            // A Rad button paints its own fill; it does not take the parent's (ambient) BackColor.
+            BackColor = SystemColors.Control;
             var element = new RadButtonElement();
             element.Changed = p => { if (p == nameof(Text)) Text = element.Text; };
             RootElement.Children.Add(element);
@@ -119,6 +121,15 @@ namespace Telerik.WinControls.UI
         public RadElement GetChildAt(int index) => RootElement.GetChildAt(index);
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
+
+        // Mono's Button draws no caption when it is less than a text line plus 9 px high.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (ClientSize.Height < Font.Height + 9)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     public class RadPanel : Panel, ISupportInitialize

@@ -326,6 +326,8 @@ namespace Telerik.WinControls.UI
 
         protected override void ClearItems()
         {
+            // Mono fails to move a current cell, or end its edit, out of rows already gone.
+            grid.View.CurrentCell = null;
             base.ClearItems();
             grid.ShowRows();
             grid.CurrentRow = null;
@@ -352,6 +354,7 @@ namespace Telerik.WinControls.UI
             MultiSelect = false,
         };
         private object dataSource;
+        private IBindingList bound;
         private PropertyDescriptorCollection properties;
         private GridViewRowInfo current;
         private bool syncing;
@@ -422,11 +425,23 @@ namespace Telerik.WinControls.UI
                     {
                         View.BeginEdit(true);
                     }
+                    // Mono raises CellClick on mouse down, before it selects the row; Telerik's
+                    // CellClick finds the clicked row current and selected.
+                    current = Rows[e.RowIndex];
+                    foreach (var row in Rows)
+                    {
+                        row.Selected = row == current;
+                    }
                     CellClick?.Invoke(this, new GridViewCellEventArgs(Columns[e.ColumnIndex]));
                 }
             };
             View.CellContentClick += (s, e) =>
             {
+                // Mono toggles a check box cell without raising CurrentCellDirtyStateChanged.
+                if (View.CurrentCell is DataGridViewCheckBoxCell)
+                {
+                    View.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                }
                 if (e.RowIndex >= 0 && Columns[e.ColumnIndex] is GridViewCommandColumn column)
                 {
                     CurrentRow = Rows[e.RowIndex];
@@ -504,14 +519,38 @@ namespace Telerik.WinControls.UI
                         }
                     }
                 }
-                Rows.Clear();
-                foreach (var item in list ?? new object[0])
+                if (bound != null)
                 {
-                    Rows.Add(new GridViewRowInfo(this, item, Rows.Count));
+                    bound.ListChanged -= ItemDeleted;
                 }
-                ShowRows();
-                CurrentRow = Rows.FirstOrDefault();
+                bound = list as IBindingList;
+                if (bound != null)
+                {
+                    bound.ListChanged += ItemDeleted;
+                }
+                Fill(list);
             }
+        }
+
+        /// <summary>The grid follows its bound IBindingList: an item deleted from it (an EF ObjectView
+        /// drops a deleted entity) takes its row away.</summary>
+        private void ItemDeleted(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemDeleted)
+            {
+                Fill(bound);
+            }
+        }
+
+        private void Fill(IList list)
+        {
+            Rows.Clear();
+            foreach (var item in list ?? new object[0])
+            {
+                Rows.Add(new GridViewRowInfo(this, item, Rows.Count));
+            }
+            ShowRows();
+            CurrentRow = Rows.FirstOrDefault();
         }
 
         /// <summary>Setting it also makes the row the only selected one.</summary>

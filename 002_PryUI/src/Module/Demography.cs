@@ -19,7 +19,6 @@ namespace Pry.UI.Module
         public void InitialiseDemySheet()
         {
             CurrentModel.SetPublicParameters();
-            // The end column is exclusive, because ClearContent loops with x < endCol.
             ClearContent(5, 9, 10, 22);
             ClearContent(16, 3, 21, 8);
             ClearContent(16, 10, 21, 15);
@@ -77,14 +76,14 @@ namespace Pry.UI.Module
             DemyTab1();
         }
         /// <summary>
-        /// Writes empty strings over rows startRow to endRow inclusive and columns startCol up to
-        /// endCol exclusive.
+        /// Writes empty strings over rows startRow to endRow and columns startCol to endCol, both
+        /// inclusive.
         /// </summary>
         public void ClearContent(int startRow, int startCol, int endRow, int endCol)
         {
             for (int y = startRow; y <= endRow; y++)
             {
-                for (int x = startCol; x < endCol; x++)
+                for (int x = startCol; x <= endCol; x++)
                 {
                     DemographyData.Cells[y, x] = "";
                 }

@@ -294,11 +294,8 @@ namespace Pry.UI.Module
             }
             else
             {
-                // r.Next(0, 10) gives 0 to 9, scaled to 1 to 6: 6*0/10+1 = 1 and 6*9/10+1 = 6. The
-                // faces are not equally likely: 1, 3, 4 and 6 each come up twice in ten, 2 and 5
-                // once.
-                Header = 6 * r.Next(0, 10) / 10 + 1;
-                Footer = 6 * r.Next(0, 10) / 10 + 1;
+                Header = r.Next(1, 7);
+                Footer = r.Next(1, 7);
                 Sum = Header + Footer;
                 GameData.Cells[7, 6] = Convert.ToString(Header);
                 GameData.Cells[7, 7] = Convert.ToString(Footer);

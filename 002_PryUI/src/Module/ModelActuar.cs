@@ -62,9 +62,9 @@ namespace Pry.UI.Module
 			}
 			for (i = 4; i <= 14; i++)
 			{
-				// Unlike column O, this loop stops on an empty from-age cell rather than "0"; the
-				// bands are rows 6 to 8 and the formula is the same.
-				if (VariableData.Cells[excelrow, i].Length == 0 || string.IsNullOrEmpty(VariableData.Cells[excelrow, i])) break;
+				// As in column O, the loop stops at a "0" (or empty) from-age cell; the bands are
+				// rows 6 to 8 and the formula is the same.
+				if (string.IsNullOrEmpty(VariableData.Cells[excelrow, i]) || VariableData.Cells[excelrow, i].Equals("0")) break;
 				int fromAge = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[excelrow, i]) ? "0" : VariableData.Cells[excelrow, i]);
 				int toAge = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[excelrow + 1, i]) ? "0" : VariableData.Cells[excelrow + 1, i]);
 				int ArdRate = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[excelrow + 2, i]) ? "0" : VariableData.Cells[excelrow + 2, i]);
@@ -165,7 +165,7 @@ namespace Pry.UI.Module
 			}
 			for (i = 4; i <= 14; i++)
 			{
-				if (VariableData.Cells[n, i].Length == 0 || string.IsNullOrEmpty(VariableData.Cells[n, i])) break;
+				if (string.IsNullOrEmpty(VariableData.Cells[n, i]) || VariableData.Cells[n, i].Equals("0")) break;
 				fromAge = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[n, i]) ? "0" : VariableData.Cells[n, i]);
 				toAge = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[n + 1, i]) ? "0" : VariableData.Cells[n + 1, i]);
 				TheKeys = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[n + 2, i]) ? "0" : VariableData.Cells[n + 2, i]);

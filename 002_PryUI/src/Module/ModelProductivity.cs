@@ -411,9 +411,8 @@ namespace Pry.UI.Module
                 prlInYears = Float(Sheet11Data.Cells[k, 18]) * (1 - Float(Sheet11Data.Cells[k, 17]));
                 ratingYcount = ratingYcount + prlInYears;
                 DwS = DwS + Float(Sheet11Data.Cells[k, 36]) * prlInYears;
-                // Power and fibre are read at the cull row on every step, not at the row of age k.
-                if (PowerCol > 0) PowerS = PowerS + Float(Sheet11Data.Cells[cullCol, PowerCol]) * prlInYears;
-                if (FibreCol > 0) FibreS = FibreS + Float(Sheet11Data.Cells[cullCol, FibreCol]) * prlInYears;
+                if (PowerCol > 0) PowerS = PowerS + Float(Sheet11Data.Cells[k, PowerCol]) * prlInYears;
+                if (FibreCol > 0) FibreS = FibreS + Float(Sheet11Data.Cells[k, FibreCol]) * prlInYears;
                 IntakeS = IntakeS + Float(Sheet11Data.Cells[k, 47]) * prlInYears;
             }
             RatingMaleYcountPrl = 1 - ratingYcount;
@@ -459,8 +458,8 @@ namespace Pry.UI.Module
                 outputPrlInYears = Float(Sheet11Data.Cells[j, 3]) * (1 - Float(Sheet11Data.Cells[j, 16]));
                 ratingYcount = ratingYcount + outputPrlInYears;
                 DwM = DwM + Float(Sheet11Data.Cells[j, 37]) * outputPrlInYears;
-                if (PowerCol > 0) PowerM = PowerM + Float(Sheet11Data.Cells[cnt, PowerCol]) * outputPrlInYears;
-                if (FibreCol > 0) FibreM = FibreM + Float(Sheet11Data.Cells[cnt, FibreCol]) * outputPrlInYears;
+                if (PowerCol > 0) PowerM = PowerM + Float(Sheet11Data.Cells[j, PowerCol]) * outputPrlInYears;
+                if (FibreCol > 0) FibreM = FibreM + Float(Sheet11Data.Cells[j, FibreCol]) * outputPrlInYears;
                 IntakeM = IntakeM + Float(Sheet11Data.Cells[j, 48]) * outputPrlInYears;
             }
 

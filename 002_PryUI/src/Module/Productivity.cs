@@ -16,11 +16,9 @@ namespace Pry.UI.Module
         //============================== 
         public void ClearContent(int startRow, int startCol, int endRow, int endCol)
         {
-            // End bounds are exclusive, so ClearContent(32, 21, 32, 22) clears nothing and
-            // ClearContent(4, 9, 5, 23) clears only row 4, columns 9 to 22.
-            for (int Row = startRow; Row < endRow; Row++)
+            for (int Row = startRow; Row <= endRow; Row++)
             {
-                for (int Col = startCol; Col < endCol; Col++)
+                for (int Col = startCol; Col <= endCol; Col++)
                 {
                     ProductivityData.Cells[Row, Col] = "";
                 }
