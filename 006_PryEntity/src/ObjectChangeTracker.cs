@@ -59,17 +59,6 @@ namespace Pry.Entity
         }
 
         /// <summary>
-        /// Forgets the recorded changes and marks the entity Unchanged.
-        /// </summary>
-        public void AcceptChanges()
-        {
-            State = ObjectState.Unchanged;
-            OriginalValues.Clear();
-            ObjectsAddedToCollectionProperties.Clear();
-            ObjectsRemovedFromCollectionProperties.Clear();
-        }
-
-        /// <summary>
         /// Keeps the first value a property had since tracking began; a new entity has none.
         /// </summary>
         public void RecordOriginalValue(string propertyName, object value)
