@@ -54,6 +54,8 @@ namespace Pry.Tests
             OnVariables(form =>
             {
                 Type(form, "txtFMortality1", "7");
+                Type(form, "txtPIntervalClass1", "14");
+                Type(form, "txtPIntervalCWidth", "3");
                 Click(form, "btnArchive");
             }, "OK");
             var seed = new LibraryBo().GetLibrary(2);
@@ -63,6 +65,7 @@ namespace Pry.Tests
             Assert.StartsWith("The model has been saved as \n no. " + next + " ", Ui.Messages[2]);
             Assert.Equal(new object[] { next, 180, seed.Male_mort_class1, seed.Select_cullg_rate11 },
                 new object[] { archived.ModelNr, archived.Life_span, archived.Male_mort_class1, archived.Select_cullg_rate11 });
+            Assert.Equal(19.70m, archived.Part_interval);
             Assert.Matches(@"^\d+, \d+ and \d+$", archived.GZ);
             Assert.True(archived.HA > 0 && archived.HA != seed.HA);
         }
@@ -84,6 +87,41 @@ namespace Pry.Tests
             Assert.Equal(new[] { false, true }, okayed);
             Assert.StartsWith("Enter an age in the specified time units.", Ui.Messages[2]);
             Assert.StartsWith("Do you want to save changes", Ui.Messages[3]);
+        }
+
+        [Fact]
+        public void BandsShortOfTheLifeSpanAreRefusedAndArchiveStoresNothing()
+        {
+            var count = new LibraryBo().GetLibrary().Count();
+            bool okayed = true;
+            OnVariables(form =>
+            {
+                Type(form, "txtLifeSpanYear", "200");
+                Click(form, "btnArchive");
+                okayed = GlobalData.GetInstance().GlobalModel.Okayed;
+            }, "OK");
+
+            Assert.False(okayed);
+            Assert.StartsWith("Female Mortality: The last age class must end at the maximum life span", Ui.Messages[2]);
+            Assert.Equal(count, new LibraryBo().GetLibrary().Count());
+        }
+
+        [Fact]
+        public void SaveWithAnInvalidPublicParameterStoresNothing()
+        {
+            var seed = new LibraryBo().GetLibrary(2).Fem_mort_class1;
+            OnVariables(form =>
+            {
+                var work = form.Controls.Find("txtERDWork", true).Single().Text;
+                Type(form, "txtFMortality1", "7");
+                Set(form, "txtERDWork", "abc");
+                Click(form, "btnLoad");
+                // The variables outlive the window in this process: the reopened sheet puts the entry back.
+                Set(Application.OpenForms.OfType<ModelForm>().Single(), "txtERDWork", work);
+            }, "OK", "OK");
+
+            Assert.StartsWith("Energy req. per day of work", Ui.Messages[2]);
+            Assert.Equal(seed, new LibraryBo().GetLibrary(2).Fem_mort_class1);
         }
 
         [Fact]

@@ -21,6 +21,9 @@ namespace Pry.Tests
         {
             Messages.Clear();
             Answers.Clear();
+            // As in a new process, no main window of an earlier run answers sheet activations.
+            typeof(Pry.UI.GlobalData).GetField("_activeSheet", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(Pry.UI.GlobalData.GetInstance(), null);
             Array.ForEach(answers, Answers.Enqueue);
             Exception error = null;
             var thread = new Thread(() =>

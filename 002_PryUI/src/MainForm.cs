@@ -1107,7 +1107,16 @@ namespace Pry.UI
                     _currentLibrary = _currentLibraryBo.GetLibrary(_modelForm.ModelNo);
                     // Child windows are closed before the library is archived and saved.
                     hideAll();
-                    _currentLibrary = lib.Archive(_currentLibrary);
+                    try
+                    {
+                        _currentLibrary = lib.Archive(_currentLibrary);
+                    }
+                    catch (Exception abort) when (abort.GetType() == typeof(Exception))
+                    {
+                        // Archive's abort on invalid public parameters: PRY stays open on the Variables sheet.
+                        e.Cancel = true;
+                        break;
+                    }
                     _currentLibraryBo.Save(_currentLibrary);
                     e.Cancel = false;
                     break;

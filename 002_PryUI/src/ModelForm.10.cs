@@ -748,7 +748,7 @@ namespace Pry.UI
 
         /// <summary>
         /// The class-width cell is written twice around the recalculation. A blank box is stored as
-        /// "0" only while set_Parturition_Interval and set_Litter_size run, so they see a number.
+        /// "0" only while set_Parturition_Interval and set_Parturition_value run, so they see a number.
         /// Afterwards the cell goes back to an empty string, so the stored value again matches what
         /// the user left in the box.
         /// </summary>
@@ -765,7 +765,7 @@ namespace Pry.UI
             // moved after the second write, it reads the restored empty string instead of "0"
             // whenever the box is blank.
             set_Parturition_Interval();
-            set_Litter_size();
+            set_Parturition_value();
 
             // This restores the cell. A non-blank entry is written again unchanged, and a blank
             // one goes back to string.Empty, replacing the temporary "0".

@@ -439,7 +439,15 @@ namespace Pry.UI
                 library = _libraries.GetLibrary(this.ModelNo);
             }
 
-            library = this._lib.Archive(library);
+            try
+            {
+                library = this._lib.Archive(library);
+            }
+            catch (Exception abort) when (abort.GetType() == typeof(Exception))
+            {
+                // Archive's abort on invalid public parameters: its message is shown, nothing is saved.
+                return;
+            }
             // When Okayed is false nothing is stored and no message is shown.
             if (GlobalData.GetInstance().GlobalModel.Okayed)
             {

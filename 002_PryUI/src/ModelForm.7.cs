@@ -24,9 +24,8 @@ namespace Pry.UI
             // Marks the global model as accepted before plotting. The feed-efficiency plot is the
             // one handler that leaves this flag untouched.
             GlobalData.GetInstance().GlobalModel.Okayed = true;
-            // Cells[2, 10] supplies the unit text shown inside the title, so the title follows
-            // whatever unit is currently stored there.
-            chartVariables.ChartTitle.TextBlock.Text = "Male Liveweight (" + _selectedVariables.Cells[2, 10] + ") by Age";
+            // Cells[4, 11], the weight unit, supplies the unit text shown inside the title.
+            chartVariables.ChartTitle.TextBlock.Text = "Male Liveweight (" + _selectedVariables.Cells[4, 11] + ") by Age";
             chartVariables.DefaultType = Telerik.Charting.ChartSeriesType.Line;
             _chartItems = _plots.PlotMaleLW();
             // Axis fitting is skipped when the plot returns null. The null list is still bound
@@ -52,7 +51,7 @@ namespace Pry.UI
         {
             _chartItems = new List<ChartItem>();
             GlobalData.GetInstance().GlobalModel.Okayed = true;
-            chartVariables.ChartTitle.TextBlock.Text = "Female Liveweight (" + _selectedVariables.Cells[2, 10] + ") by Age";
+            chartVariables.ChartTitle.TextBlock.Text = "Female Liveweight (" + _selectedVariables.Cells[4, 11] + ") by Age";
             chartVariables.DefaultType = Telerik.Charting.ChartSeriesType.Line;
             _chartItems = _plots.PlotFemaleLW();
             if (_chartItems != null)
@@ -71,7 +70,7 @@ namespace Pry.UI
         {
             _chartItems = new List<ChartItem>();
             GlobalData.GetInstance().GlobalModel.Okayed = true;
-            chartVariables.ChartTitle.TextBlock.Text = "Male Liveweight Value (multiple of RV/" + _selectedVariables.Cells[2, 10] + ") by Age";
+            chartVariables.ChartTitle.TextBlock.Text = "Male Liveweight Value (multiple of RV/" + _selectedVariables.Cells[4, 11] + ") by Age";
             chartVariables.DefaultType = Telerik.Charting.ChartSeriesType.Line;
             _chartItems = _plots.PlotMaleLwValue();
             if (_chartItems != null)
@@ -90,7 +89,7 @@ namespace Pry.UI
         {
             _chartItems = new List<ChartItem>();
             GlobalData.GetInstance().GlobalModel.Okayed = true;
-            chartVariables.ChartTitle.TextBlock.Text = "Female Liveweight Value (multiple of RV/" + _selectedVariables.Cells[2, 10] + ") by Age";
+            chartVariables.ChartTitle.TextBlock.Text = "Female Liveweight Value (multiple of RV/" + _selectedVariables.Cells[4, 11] + ") by Age";
             chartVariables.DefaultType = Telerik.Charting.ChartSeriesType.Line;
             _chartItems = _plots.PlotFemaleLwValue();
             if (_chartItems != null)
@@ -110,7 +109,7 @@ namespace Pry.UI
         {
             _chartItems = new List<ChartItem>();
             GlobalData.GetInstance().GlobalModel.Okayed = true;
-            chartVariables.ChartTitle.TextBlock.Text = "Deadweight Value (multiple of RV/" + _selectedVariables.Cells[2, 10] + ") by Age";
+            chartVariables.ChartTitle.TextBlock.Text = "Deadweight Value (multiple of RV/" + _selectedVariables.Cells[4, 11] + ") by Age";
             chartVariables.DefaultType = Telerik.Charting.ChartSeriesType.Line;
             _chartItems = _plots.PlotDeadweightValue();
             if (_chartItems != null)
@@ -130,7 +129,7 @@ namespace Pry.UI
         {
             _chartItems = new List<ChartItem>();
             GlobalData.GetInstance().GlobalModel.Okayed = true;
-            chartVariables.ChartTitle.TextBlock.Text = "Liveweight Gain Energy Density (MJ/" + _selectedVariables.Cells[2, 10] + ") by Age";
+            chartVariables.ChartTitle.TextBlock.Text = "Liveweight Gain Energy Density (MJ/" + _selectedVariables.Cells[4, 11] + ") by Age";
             chartVariables.DefaultType = Telerik.Charting.ChartSeriesType.Line;
             _chartItems = _plots.PlotLWgainEnergydensity();
             if (_chartItems != null)
@@ -149,7 +148,7 @@ namespace Pry.UI
         {
             _chartItems = new List<ChartItem>();
             GlobalData.GetInstance().GlobalModel.Okayed = true;
-            chartVariables.ChartTitle.TextBlock.Text = "ME Requirement for Maint. by Age (MJ/day/MBW" + _selectedVariables.Cells[2, 10] + ")";
+            chartVariables.ChartTitle.TextBlock.Text = "ME Requirement for Maint. by Age (MJ/day/MBW" + _selectedVariables.Cells[4, 11] + ")";
             chartVariables.DefaultType = Telerik.Charting.ChartSeriesType.Line;
             _chartItems = _plots.PlotMaintenanceRequirement();
             if (_chartItems != null)
@@ -171,7 +170,7 @@ namespace Pry.UI
         private void btnEECPlot_Click(object sender, EventArgs e)
         {
             _chartItems = new List<ChartItem>();
-            // This title has no unit from Cells[2, 10], because the ratio is MJ per MJ.
+            // This title has no unit from Cells[4, 11], because the ratio is MJ per MJ.
             chartVariables.ChartTitle.TextBlock.Text = "MJ of LW-gain per MJ of ME contained in feed";
             chartVariables.DefaultType = Telerik.Charting.ChartSeriesType.Line;
             _chartItems = _plots.PlotEECofLWgain();

@@ -11,7 +11,7 @@ namespace Pry.UI
         public void ValidateModelParameters()
         {
             CurrentModel.Okayed = PublicParameters() && HistogramEntries()
-                && PercentEntries("Female Mortality", 6, 4, 11, 3) && PercentEntries("Male Mortality", 10, 4, 11, 3)
+                && PercentEntries("Female Mortality", 6, 4, 11, 3, true) && PercentEntries("Male Mortality", 10, 4, 11, 3, true)
                 && PercentEntries("Scrap Rate", 14, 4, 11, 3) && OtherEntries();
         }
 
@@ -91,10 +91,11 @@ namespace Pry.UI
         }
 
         // Bands of from (row), thru (row + 1) and percentage (row + step - 1), read like Survival
-        // and Scrap until a blank or "0" lower bound.
-        private bool PercentEntries(string label, int row, int firstCol, int count, int step)
+        // and Scrap until a blank or "0" lower bound. The life table reads mortality at every age,
+        // so those bands must reach the life span.
+        private bool PercentEntries(string label, int row, int firstCol, int count, int step, bool toLifeSpan = false)
         {
-            int lifeSpan, from, thru, rate;
+            int lifeSpan, from, thru = 0, rate;
             int.TryParse(VariableData.Cells[3, 11], out lifeSpan);
             for (int col = firstCol; col < firstCol + count; col++)
             {
@@ -106,6 +107,8 @@ namespace Pry.UI
                 if (!Whole(VariableData.Cells[row + step - 1, col], out rate) || rate < 0 || rate > 99)
                     return Fail(label + ": Whole numbers for a percentage between 1 and 99, please!");
             }
+            if (toLifeSpan && thru < lifeSpan)
+                return Fail(label + ": The last age class must end at the maximum life span, please!");
             return true;
         }
 

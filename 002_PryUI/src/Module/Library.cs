@@ -454,6 +454,9 @@ namespace Pry.UI.Module
             if (!CurrentModel.Okayed)
             {
                 ActivateSheet(SheetNames.sheet2);
+                // The reopened sheet marks the model okayed when it is shown; the caller must
+                // still see the failure and store nothing.
+                CurrentModel.Okayed = false;
                 return librarayData;
             }
 
