@@ -97,6 +97,39 @@ namespace Pry.Tests
         }
 
         [Fact]
+        public void DeletingALaterConnectionKeepsTheOneAddedBefore()
+        {
+            File.Delete(Connections);
+            string[] names = null;
+            Ui.Run(() =>
+            {
+                Action<string> add = name =>
+                {
+                    var form = Show(new ConfigurationForm(), "127.0.0.1");
+                    Find<RadTextBox>(form, "TextBoxConnectionName").Text = name;
+                    TestAndSave(form);
+                };
+                Action<string> delete = name =>
+                {
+                    var list = new ConfigurationManagement();
+                    var grid = List(list);
+                    grid.CurrentRow = grid.Rows.Single(x => ((ConfigurationEntity)x.DataBoundItem).ConnectionName == name);
+                    list.Delete();
+                    list.Close();
+                };
+                add("A");
+                add("B");
+                delete("A");
+                add("C");
+                delete("C");
+                var shown = new ConfigurationManagement();
+                names = List(shown).Rows.Select(x => ((ConfigurationEntity)x.DataBoundItem).ConnectionName).ToArray();
+                shown.Close();
+            }, "OK", "OK", "OK", "OK", "Yes", "OK", "OK", "Yes");
+            Assert.Equal(new[] { "B" }, names);
+        }
+
+        [Fact]
         public void MissingServerNameIsRefusedByTheFormsCheck()
         {
             Ui.Run(() =>

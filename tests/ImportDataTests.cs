@@ -33,9 +33,11 @@ namespace Pry.Tests
             {
                 Ui.Run(() =>
                 {
-                    var list = new ConfigurationManagement();
-                    list.Show();
+                    var main = new MainForm();
+                    main.Show();
                     Application.DoEvents();
+                    main.DisplayInstance("ConfigurationManagement");
+                    var list = main.MdiChildren.OfType<ConfigurationManagement>().Single();
                     var grid = Find<RadGridView>(list, "GridViewConfiguration");
                     typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
                         .Invoke(grid.Controls[0], new object[] { new DataGridViewCellEventArgs(grid.Columns.IndexOf(grid.Columns["Action"]), 0) });
@@ -65,15 +67,12 @@ namespace Pry.Tests
                         row.Cells[0].Value = (int)row.Cells["Model_no"].Value > 2;
                     }
                     click("Finish");
-                    Assert.Single(Application.OpenForms.OfType<LibraryForm>());
-                    foreach (var shown in Application.OpenForms.Cast<Form>().Where(x => x is ImportDataForm || x is LibraryForm).ToList())
-                    {
-                        shown.Close();
-                    }
-                }, "OK");
+                    Assert.IsType<LibraryForm>(main.MdiChildren.Single());
+                    main.Close();
+                }, "Yes", "OK", "OK", "No");
                 imported = new LibraryBo().GetLibrary().Where(x => !before.Contains(x.Model_no)).OrderBy(x => x.Model_no).ToArray();
                 Assert.Equal(new[] { "Remote goat herd Goat 180", "Remote sheep flock Sheep 120" }, imported.Select(x => x.Model + " " + x.Species + " " + x.Life_span));
-                Assert.Equal(new[] { "Sucessfully 2 row /s imported successfully." }, Ui.Messages);
+                Assert.Equal("Sucessfully 2 row /s imported successfully.", Ui.Messages[2]);
                 Assert.Equal(new[] { "Model", "Species", "Life_span" }, Helper.ReadMappingXml(mapping).Where(x => x.Destination != null).Select(x => x.Destination));
                 using (var local = new MySqlConnection("server=127.0.0.1;port=3307;database=pry;uid=pry;pwd=pry"))
                 {

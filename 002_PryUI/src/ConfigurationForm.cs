@@ -390,10 +390,7 @@ namespace Pry.UI
                     }
                     else
                     {
-                        // The new ID is the list count plus one. For example, with three saved
-                        // entries the new entry gets ID 4, whatever IDs those entries already
-                        // hold.
-                        configEntity.ConnectionId = configList.Count + 1; 
+                        configEntity.ConnectionId = configList.Select(x => x.ConnectionId).DefaultIfEmpty().Max() + 1; 
                     }
                 }
                 else

@@ -205,7 +205,7 @@ namespace Pry.UI
             Close();
             if (_isFromDataBase)
             {
-                ConfigurationManagement configurationManagement = new ConfigurationManagement {MdiParent = GetMdiParent};
+                ConfigurationManagement configurationManagement = new ConfigurationManagement {MdiParent = GetMdiParent, GetParent = GetMdiParent};
                 configurationManagement.Show();
             }
         }
@@ -216,7 +216,6 @@ namespace Pry.UI
         /// </summary>
         private void radWizardImportData_Finish(object sender, EventArgs e)
         {
-            var import = new LibraryForm();
             var isSucceed = false;
             if (_isFromDataBase)
             {
@@ -248,8 +247,7 @@ namespace Pry.UI
             {
 
                 Reset();
-                import.MdiParent = GetMdiParent;
-                import.Show();
+                ((MainForm)GetMdiParent).DisplayInstance("Library");
             }
         }
 

@@ -60,6 +60,8 @@ namespace Telerik.WinControls.UI
     {
         public RadLabel()
         {
+            // A RadLabel sizes itself to its text unless the designer sets AutoSize = false.
+            AutoSize = true;
             var layout = new ImageAndTextLayoutPanel { Children = { new RadElement(), new TextPrimitive() } };
             var element = new RadLabelElement { Children = { new FillPrimitive(), new BorderPrimitive(), layout } };
             element.Changed = p => { if (p == nameof(Text)) Text = element.Text; };

@@ -96,6 +96,20 @@ namespace Telerik.WinControls.UI
         public new RadListDataItem SelectedItem => base.SelectedItem as RadListDataItem;
         public new string SelectedText => SelectedItem?.Text;
 
+        /// <summary>A text that is no item's leaves no item selected.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                if (Items.All(i => i.Text != value))
+                {
+                    SelectedIndex = -1;
+                }
+                base.Text = value;
+            }
+        }
+
         public new object SelectedValue
         {
             get => SelectedItem?.Value;

@@ -209,6 +209,12 @@ namespace Telerik.WinControls.UI
 
         protected override void RemoveItem(int index)
         {
+            // Mono paints from the column it was scrolled to, even once that is gone; a current
+            // cell moved to the first column scrolls back.
+            if (grid.View.HorizontalScrollingOffset > 0 && grid.View.RowCount > 0)
+            {
+                grid.View.CurrentCell = grid.View[0, 0];
+            }
             grid.View.Columns.RemoveAt(index);
             base.RemoveItem(index);
             grid.ShowRows();
@@ -452,8 +458,13 @@ namespace Telerik.WinControls.UI
             {
                 if (e.Control is ComboBox combo)
                 {
-                    combo.SelectionChangeCommitted -= EditorValueChanged;
-                    combo.SelectionChangeCommitted += EditorValueChanged;
+                    // Mono's editors share one list position and so open on the last choice: each
+                    // gets its own and opens on the cell's (none for an empty cell), after which any
+                    // change of choice, by mouse or keyboard, is the editor's value change.
+                    combo.SelectedIndexChanged -= EditorValueChanged;
+                    combo.BindingContext = new BindingContext();
+                    combo.SelectedIndex = combo.FindStringExact(Convert.ToString(View.CurrentCell.FormattedValue));
+                    combo.SelectedIndexChanged += EditorValueChanged;
                 }
             };
         }
