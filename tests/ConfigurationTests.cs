@@ -90,9 +90,11 @@ namespace Pry.Tests
                 Assert.Equal("Remote library", ((ConfigurationEntity)grid.Rows.Single().DataBoundItem).ConnectionName);
                 list.Delete();
                 Assert.Empty(grid.Rows);
+                // Delete on the empty list has no row to take.
+                list.Delete();
                 list.Close();
-            }, "OK", "OK", "OK", "OK", "Yes");
-            Assert.Equal(new[] { "Test connection succeeded.", "Are you sure you want to delete Remote library ?" }, new[] { Ui.Messages[0], Ui.Messages[4] });
+            }, "OK", "OK", "OK", "OK", "Yes", "OK");
+            Assert.Equal(new[] { "Test connection succeeded.", "Are you sure you want to delete Remote library ?", "Record not found" }, new[] { Ui.Messages[0], Ui.Messages[4], Ui.Messages[5] });
             Assert.Empty(Helper.ReadXml(Connections));
         }
 

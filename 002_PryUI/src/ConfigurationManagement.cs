@@ -86,7 +86,7 @@ namespace Pry.UI
         private void DeleteData()
         {
 
-            var currentRow = GridViewConfiguration.CurrentRow.DataBoundItem as ConfigurationEntity;
+            var currentRow = GridViewConfiguration.CurrentRow == null ? null : GridViewConfiguration.CurrentRow.DataBoundItem as ConfigurationEntity;
             if (currentRow != null)
             {
                 DialogResult result = RadMessageBox.Show(this, "Are you sure you want to delete " +
