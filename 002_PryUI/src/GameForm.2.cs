@@ -87,9 +87,9 @@ namespace Pry.UI
             int  _labelStep = 0;
             if (maxX > 100)
             {
-                // Above 100 games the axis is cut down to the hundred and 25 is added. For
-                // example, 250 gives 225.
-                setMaxAxisX = maxX - (maxX % 100) + 25;
+                // Above 100 games the axis is cut down to the 25 and 25 is added. For
+                // example, 250 gives 275.
+                setMaxAxisX = maxX - (maxX % 25) + 25;
             }
             else if (maxX > 19 && maxX <= 100)
             {
@@ -289,7 +289,7 @@ namespace Pry.UI
                         MessageBox.Show("Empty calf boxes needed for next year's crop!" + "\n" + "Buy in a higher age cohort, please.", "Heifer Scheme", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-                    else if (!string.IsNullOrEmpty(_gameData.Cells[9,17]))
+                    else if (row == 9 && !string.IsNullOrEmpty(_gameData.Cells[9,17]))
                     {
                         MessageBox.Show("No more calf boxes available." + "\n" + "Buy in a higher age cohort, please.", "Heifer Scheme", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
