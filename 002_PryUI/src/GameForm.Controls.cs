@@ -23,6 +23,7 @@ namespace Pry.UI
             // 
             // lblO23
             // 
+            this.lblO23.AutoSize = false;
             this.lblO23.BackColor = Color.LightGray;
             this.lblO23.Font = new Font("Segoe UI", 8.25F, FontStyle.Bold);
             this.lblO23.Location = new System.Drawing.Point(352, 268);
