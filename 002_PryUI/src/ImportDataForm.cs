@@ -260,6 +260,7 @@ namespace Pry.UI
                 BindDropDown();
                 BindConnectionName();
                 BindMapingDetail();
+                _isDataBind = true;
             }
             else
             {
@@ -317,17 +318,27 @@ namespace Pry.UI
                         var selectedtable =
                             configList.Where(x => x.ConnectionName == Convert.ToString(DropDownConnectionName.SelectedValue));
                         DataTable dataTable = new DataTable();
+                        DataSet dataSet;
                         // ConnectionType decides the provider. "Sql" goes to SQL Server and any
                         // other value goes to MySQL.
                         if (selectedtable.FirstOrDefault().ConnectionType == "Sql")
                         {
-                            dataTable = GetDataFromDataBase(Convert.ToString(DropDownConnectionName.SelectedValue)).Tables[0];
+                            dataSet = GetDataFromDataBase(Convert.ToString(DropDownConnectionName.SelectedValue));
                         }
                         else
                         {
-                            dataTable = GetDataFromMySql(Convert.ToString(DropDownConnectionName.SelectedValue)).Tables[0];
+                            dataSet = GetDataFromMySql(Convert.ToString(DropDownConnectionName.SelectedValue));
                         }
-                        BindGrid(dataTable);
+                        if (dataSet.Tables.Count > 0)
+                        {
+                            dataTable = dataSet.Tables[0];
+                            BindGrid(dataTable);
+                        }
+                        else
+                        {
+                            e.Cancel = true;
+                            radWizardImportData.SelectedPage = radWizardImportData.Pages[0];
+                        }
                     }
                 }
                 else
@@ -816,6 +827,22 @@ namespace Pry.UI
             // Only rows whose Select cell is checked are inspected. One cell tagged "InvalidRow"
             // in any of them cancels the whole save, and the -1 tells the Finish handler to stay
             // on the preview page.
+            // Cells that have not been formatted yet are checked here the same way as in the
+            // cell formatting handler.
+            foreach (var row in GridViewImportedData.Rows)
+            {
+                foreach (GridViewCellInfo cellInfo in row.Cells)
+                {
+                    var field = excelField.FirstOrDefault(x => x.Source == cellInfo.ColumnInfo.Name);
+                    if (cellInfo.ColumnInfo.Name != "Select" && cellInfo.Tag == null && field != null
+                        && !String.IsNullOrEmpty(Convert.ToString(cellInfo.Value))
+                        && GetExcelDataType(Convert.ToString(field.Type)) != GetGridCellDataType(Convert.ToString(cellInfo.Value), cellInfo.ColumnInfo))
+                    {
+                        row.Cells[0].Value = false;
+                        cellInfo.Tag = "InvalidRow";
+                    }
+                }
+            }
             var rowCectionIsValid = GridViewImportedData.Rows.Where(x => Convert.ToBoolean(x.Cells[0].Value));
             foreach (var row in rowCectionIsValid)
             {
@@ -832,6 +859,7 @@ namespace Pry.UI
             // The import batch is saved before any row, so every Library created below can carry
             // its ImportId.
             var checkImportId = SaveData().ImportId;
+            libList.Clear();
             foreach (var row in GridViewImportedData.Rows.Where(x => Convert.ToBoolean(x.Cells[0].Value)))
             {
                 // Model_no starts at -1. Cell values are then applied by mapped column name
