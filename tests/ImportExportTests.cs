@@ -39,6 +39,12 @@ namespace Pry.Tests
                     form.Show();
                     Application.DoEvents();
                     var remote = Find<RadGridView>(form, "radGridViewRemote");
+                    // With no remote row selected, Import with "Delete All" does nothing.
+                    remote.CurrentRow = null;
+                    Find<RadCheckBox>(form, "checkBoxDeleteandWrite").Checked = true;
+                    Find<RadButton>(form, "radButtonPush").PerformClick();
+                    Assert.Equal(before, new LibraryBo().GetLibrary().Select(x => x.Model_no).ToList());
+                    Find<RadCheckBox>(form, "checkBoxDeleteandWrite").Checked = false;
                     remote.CurrentRow = remote.Rows.Single(x => ((DataRowView)x.DataBoundItem)["Model"].Equals("Remote sheep flock"));
                     Find<RadButton>(form, "radButtonPush").PerformClick();
                     form.Close();

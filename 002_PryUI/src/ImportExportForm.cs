@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -144,7 +145,7 @@ namespace Pry.UI
         {
             string fileName = "MSSQL_Mapping.xml";
             string folderName = ConfigurationManager.AppSettings["FolderName"];
-            string filePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Pry\" + folderName + "//" + fileName;
+            string filePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Pry", folderName, fileName);
             List<ExcelField> returnList = Helper.ReadMappingXml(filePath);
             return returnList;
         }
@@ -176,7 +177,7 @@ namespace Pry.UI
                             string _data = "NULL";
                             if (!string.IsNullOrEmpty(colName) && selectedRow.Cells[colName] != null)
                             {
-                                _data = Convert.ToString(selectedRow.Cells[colName].Value);
+                                _data = Convert.ToString(selectedRow.Cells[colName].Value, CultureInfo.InvariantCulture);
                                 if (!string.IsNullOrEmpty(_data))
                                 {
                                     querybuilder.Append("'" + _data.Replace("\\", "\\\\").Replace("'", "''") + "',");
@@ -195,6 +196,8 @@ namespace Pry.UI
                     querybuilder.Remove(querybuilder.Length - 1, 1);
                     querybuilder.Append("),");
                 }
+                if (radGridViewLocal.SelectedRows.Count == 0)
+                    return;
                 querybuilder.Remove(querybuilder.Length - 1, 1);
                 querybuilder.Append(";");
                 
@@ -215,7 +218,7 @@ namespace Pry.UI
         private void ExportSqlData()
         {
             StringBuilder querybuilder = new StringBuilder();
-            mappinField = GetMeppingData();
+            mappinField = GetSQLMeppingData();
             if (mappinField != null && mappinField.Count > 0)
             {
                 List<string> columnName = radGridViewRemote.Columns.Where(x => x.HeaderText != "ID").Select(x => x.HeaderText).ToList<string>();
@@ -255,7 +258,7 @@ namespace Pry.UI
                                 else if (item.Type == "Decimal" && _data != null)
                                 {
                                     decimal.TryParse(Convert.ToString(_data), out tempDecimal);
-                                    querybuilder.Append(tempDecimal + ",");
+                                    querybuilder.Append(tempDecimal.ToString(CultureInfo.InvariantCulture) + ",");
                                 }
                                 else
                                 {
@@ -271,6 +274,8 @@ namespace Pry.UI
                         querybuilder.Append("),");
                     }
                 }
+                if (radGridViewLocal.SelectedRows.Count == 0)
+                    return;
                 querybuilder.Remove(querybuilder.Length - 1, 1);
             }
             if (!string.IsNullOrEmpty(Convert.ToString(querybuilder)))
@@ -369,7 +374,7 @@ namespace Pry.UI
                                     else if (item.Type == "Decimal" && _data != null && !string.IsNullOrEmpty(Convert.ToString(_data)))
                                     {
                                         decimal.TryParse(Convert.ToString(_data), out tempDecimal);
-                                        querybuilder.Append(tempDecimal + ",");
+                                        querybuilder.Append(tempDecimal.ToString(CultureInfo.InvariantCulture) + ",");
                                     }
                                     else
                                     {
@@ -385,6 +390,8 @@ namespace Pry.UI
                             querybuilder.Append("),");
                         }
                     }
+                    if (radGridViewRemote.SelectedRows.Count == 0)
+                        return;
                     querybuilder.Remove(querybuilder.Length - 1, 1);
                     if (_libraryBo.ExecuteStoreCommand(Convert.ToString(querybuilder)))
                     {

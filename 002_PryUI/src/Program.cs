@@ -10,14 +10,18 @@ namespace Pry.UI
         [STAThread]
         static void Main()
         {
-            // The Import/Export window reads its mapping from the user's application data; the
-            // mapping shipped beside the program is put there when it is missing.
+            // The Import/Export window reads its mappings (the SQL Server export has its own) from
+            // the user's application data; the mapping shipped beside the program is put there
+            // when one is missing.
             var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Pry", ConfigurationManager.AppSettings["FolderName"]);
-            var mapping = Path.Combine(folder, ConfigurationManager.AppSettings["MappingFile"]);
-            if (!File.Exists(mapping))
+            foreach (var name in new[] { ConfigurationManager.AppSettings["MappingFile"], "MSSQL_Mapping.xml" })
             {
-                Directory.CreateDirectory(folder);
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mapping.xml"), mapping);
+                var mapping = Path.Combine(folder, name);
+                if (!File.Exists(mapping))
+                {
+                    Directory.CreateDirectory(folder);
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mapping.xml"), mapping);
+                }
             }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
