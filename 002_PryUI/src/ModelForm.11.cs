@@ -44,7 +44,7 @@ namespace Pry.UI
             // numeric.
             double MaxBioAge = Math.Truncate(double.Parse(_selectedVariables.Cells[20, 8]));
 
-            if (i == 0)
+            if ((i == 0) || (i > MaxBioAge))
             {
                 MessageBox.Show("Please enter a whole number which is smaller" + " " + "than the maximum biological age", "Variables", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtAParturitionClass1.SelectAll();
@@ -52,7 +52,7 @@ namespace Pry.UI
 
             }
             // The popup is shown only for a non-zero age that does not exceed the maximum. Larger
-            // values pass with no popup and no message.
+            // values get the error message above instead.
             if ((i != 0) && (i <= MaxBioAge) && (Value != 1))
             {
                 var popup = new PopupForm();
@@ -90,12 +90,12 @@ namespace Pry.UI
                 // The form is saved first so that validation checks the values currently on
                 // screen.
                 saveData();
-                // Any exception from saving or validating is swallowed, so the user sees no error
-                // from this button.
+                // Any exception from saving or validating is shown to the user in a message box.
                 _module.ValidationModel.ValidateModelParameters();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Variables", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -122,8 +122,9 @@ namespace Pry.UI
                 GlobalData.GetInstance().GlobalModel.Okayed = true;
                 GlobalData.GetInstance().GlobalModel.doNotLoad = false;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Variables", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
