@@ -443,11 +443,10 @@ namespace Pry.UI
         {
             int age_at_First_Partition=0;
             int max_age=0;
-            // Blank cells are read as "0" so int.Parse does not throw on empty input. Any other
-            // non-numeric text, such as "2.5" or "abc", still throws FormatException, and nothing
-            // here catches it.
-            age_at_First_Partition=int.Parse(string.IsNullOrEmpty(this._selectedVariables.Cells[18, 4])?"0": this._selectedVariables.Cells[18, 4]);
-            max_age=int.Parse(string.IsNullOrEmpty(this._selectedVariables.Cells[17, 14])?"0": this._selectedVariables.Cells[17, 14]);
+            // Blank cells are read as "0". Any other non-integer text, such as "2.5" or "abc",
+            // is also read as 0.
+            int.TryParse(string.IsNullOrEmpty(this._selectedVariables.Cells[18, 4])?"0": this._selectedVariables.Cells[18, 4], out age_at_First_Partition);
+            int.TryParse(string.IsNullOrEmpty(this._selectedVariables.Cells[17, 14])?"0": this._selectedVariables.Cells[17, 14], out max_age);
 
             // Column 4 of row 15 gets one less than the age at first parturition. Row 14, column 5
             // gets the age itself. With a first parturition at 3, the cell reads "2" and the next
