@@ -79,14 +79,17 @@ namespace Pry.Tests
                 Set(form, "txtLifeSpanYear", "");
                 Click(form, "btnValidate");
                 okayed[0] = GlobalData.GetInstance().GlobalModel.Okayed;
+                // With the life span blank, an age-class bound is refused with a message.
+                Type(form, "txtMFemalesThru2", "50");
                 Set(form, "txtLifeSpanYear", "180");
                 Click(form, "btnValidate");
                 okayed[1] = GlobalData.GetInstance().GlobalModel.Okayed;
-            }, "OK");
+            }, "OK", "OK");
 
             Assert.Equal(new[] { false, true }, okayed);
             Assert.StartsWith("Enter an age in the specified time units.", Ui.Messages[2]);
-            Assert.StartsWith("Do you want to save changes", Ui.Messages[3]);
+            Assert.StartsWith("Specify a number greater than the lower bound", Ui.Messages[3]);
+            Assert.StartsWith("Do you want to save changes", Ui.Messages.Last());
         }
 
         [Fact]

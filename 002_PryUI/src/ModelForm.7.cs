@@ -336,10 +336,10 @@ namespace Pry.UI
         private void txtMFemalesThru1_Leave(object sender, EventArgs e)
         {
             Int32 x;
-            // Convert.ToInt32 returns 0 for a null string and throws a FormatException for
-            // non-numeric text. The stored life span must therefore be numeric when any age-class
-            // box is left.
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            // If the stored life span is empty or not a whole number, TryParse leaves it at 0,
+            // which then rejects every entry with a message.
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32.TryParse(txtMFemalesThru1.Text, out x);
 
             if (!txtMFemalesThru1.Text.Equals(_selectedVariables.Cells[7, 4]))
@@ -372,7 +372,8 @@ namespace Pry.UI
         private void txtMFemalesThru2_Leave(object sender, EventArgs e)
         {
             int  y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             // If the lower bound for this class is blank or non-numeric, _mClass stays 0. A zero
             // lower bound rejects every entry, so a class can only be given an upper bound once
@@ -414,7 +415,8 @@ namespace Pry.UI
         private void txtMFemalesThru3_Leave(object sender, EventArgs e)
         {
             int y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             Int32.TryParse(_selectedVariables.Cells[6, 6], out _mClass);
 
@@ -448,7 +450,8 @@ namespace Pry.UI
         private void txtMFemalesThru4_Leave(object sender, EventArgs e)
         {
             int y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             Int32.TryParse(_selectedVariables.Cells[6, 7], out _mClass);
 
@@ -482,7 +485,8 @@ namespace Pry.UI
         private void txtMFemalesThru5_Leave(object sender, EventArgs e)
         {
             int y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             Int32.TryParse(_selectedVariables.Cells[6, 8], out _mClass);
 
@@ -516,7 +520,8 @@ namespace Pry.UI
         private void txtMFemalesThru6_Leave(object sender, EventArgs e)
         {
             int y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             Int32.TryParse(_selectedVariables.Cells[6, 9], out _mClass);
 
@@ -550,7 +555,8 @@ namespace Pry.UI
         private void txtMFemalesThru7_Leave(object sender, EventArgs e)
         {
             int y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             Int32.TryParse(_selectedVariables.Cells[6, 10], out _mClass);
 
@@ -584,7 +590,8 @@ namespace Pry.UI
         private void txtMFemalesThru8_Leave(object sender, EventArgs e)
         {
             int y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             Int32.TryParse(_selectedVariables.Cells[6, 11], out _mClass);
 
@@ -619,7 +626,8 @@ namespace Pry.UI
         private void txtMFemalesThru9_Leave(object sender, EventArgs e)
         {
             int y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             Int32.TryParse(_selectedVariables.Cells[6, 12], out _mClass);
 
@@ -653,7 +661,8 @@ namespace Pry.UI
         private void txtMFemalesThru10_Leave(object sender, EventArgs e)
         {
             int y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             Int32.TryParse(_selectedVariables.Cells[6, 13], out _mClass);
 
@@ -691,7 +700,8 @@ namespace Pry.UI
         private void txtMFemalesThru11_Leave(object sender, EventArgs e)
         {
             Int32 y;
-            Int32 _lifeMax = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            Int32 _lifeMax;
+            Int32.TryParse(_selectedVariables.Cells[3, 11], out _lifeMax);
             Int32 _mClass;
             Int32.TryParse(_selectedVariables.Cells[6, 14], out _mClass);
 

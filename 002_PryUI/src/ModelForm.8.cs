@@ -69,9 +69,10 @@ namespace Pry.UI
         {
             int thru;
             // Column 11 of row 3 holds the maximum life span that caps every upper limit in this
-            // row and the parturition row. A value there that is not numeric throws here, before
-            // any validation runs.
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            // row and the parturition row. A value there that is not a whole number is read as 0,
+            // which rejects every entry with a message.
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // A failed parse leaves thru at 0, which falls below the lower limit of 1. Text that
             // is not numeric therefore gets the same error as an out-of-range number.
             int.TryParse(txtMMalesThru1.Text, out thru);
@@ -98,7 +99,8 @@ namespace Pry.UI
         private void txtMMalesThru2_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // The lower bound of class 2 comes from row 10, column 5, in the same column where the
             // upper limit is stored one row down.
             int.TryParse(_selectedVariables.Cells[10, 5], out min);
@@ -137,7 +139,8 @@ namespace Pry.UI
         {
             int thru, min;
             // Every later class is capped by the same maximum life span in row 3, column 11.
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 3's lower bound sits in row 10, column 6.
             int.TryParse(_selectedVariables.Cells[10, 6], out min);
             //test if the value changed before validating
@@ -173,7 +176,8 @@ namespace Pry.UI
         private void txtMMalesThru4_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 4 reads its lower bound from row 10, column 7.
             int.TryParse(_selectedVariables.Cells[10, 7], out min);
             //test if the value changed before validating
@@ -208,7 +212,8 @@ namespace Pry.UI
         private void txtMMalesThru5_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 5 reads its lower bound from row 10, column 8.
             int.TryParse(_selectedVariables.Cells[10, 8], out min);
             //test if the value changed before validating
@@ -243,7 +248,8 @@ namespace Pry.UI
         private void txtMMalesThru6_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 6 reads its lower bound from row 10, column 9.
             int.TryParse(_selectedVariables.Cells[10, 9], out min);
             //test if the value changed before validating
@@ -279,7 +285,8 @@ namespace Pry.UI
         {
 
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 7 reads its lower bound from row 10, column 10.
             int.TryParse(_selectedVariables.Cells[10, 10], out min);
             //test if the value changed before validating
@@ -314,7 +321,8 @@ namespace Pry.UI
         private void txtMMalesThru8_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 8 reads its lower bound from row 10, column 11.
             int.TryParse(_selectedVariables.Cells[10, 11], out min);
             //test if the value changed before validating
@@ -349,7 +357,8 @@ namespace Pry.UI
         private void txtMMalesThru9_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 9 reads its lower bound from row 10, column 12.
             int.TryParse(_selectedVariables.Cells[10, 12], out min);
             //test if the value changed before validating
@@ -384,7 +393,8 @@ namespace Pry.UI
         private void txtMMalesThru10_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 10 reads its lower bound from row 10, column 13.
             int.TryParse(_selectedVariables.Cells[10, 13], out min);
             //test if the value changed before validating
@@ -419,7 +429,8 @@ namespace Pry.UI
         private void txtMMalesThru11_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 11 is the last class in this row, and its lower bound comes from row 10,
             // column 14.
             int.TryParse(_selectedVariables.Cells[10, 14], out min);
@@ -655,7 +666,8 @@ namespace Pry.UI
         private void txtCParturitionThru2_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 2's parturition lower bound is in row 14, column 5. A blank or non-numeric
             // bound gives 0, and then every entry is rejected.
             int.TryParse(_selectedVariables.Cells[14, 5], out min);
@@ -692,7 +704,8 @@ namespace Pry.UI
         private void txtCParturitionThru3_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 3's parturition lower bound is in row 14, column 6.
             int.TryParse(_selectedVariables.Cells[14, 6], out min);
             //test if the value changed before validating
@@ -727,7 +740,8 @@ namespace Pry.UI
         private void txtCParturitionThru4_Leave(object sender, EventArgs e)
         {
             int thru, min;
-            int maxAgeClass = Convert.ToInt32(_selectedVariables.Cells[3, 11]);
+            int maxAgeClass;
+            int.TryParse(_selectedVariables.Cells[3, 11], out maxAgeClass);
             // Class 4's parturition lower bound is in row 14, column 7.
             int.TryParse(_selectedVariables.Cells[14, 7], out min);
             //test if the value changed before validating

@@ -35,10 +35,10 @@ namespace Pry.UI
             // from row 14 and the upper bound is stored in row 15 of the same column. The maximum
             // life span always comes from the single cell at row 3, column 11.
             int val; //the new value
-            // Convert.ToInt32 is used here rather than TryParse, so this cell must hold a whole
-            // number before the field is left. A null cell yields 0, which then rejects every
-            // entry.
-            int max = Convert.ToInt32(this._selectedVariables.Cells[3, 11]);
+            // If this cell is empty or not a whole number, TryParse leaves max at 0, which then
+            // rejects every entry with a message.
+            int max = 0;
+            int.TryParse(this._selectedVariables.Cells[3, 11], out max);
             int min = 0;
             // If the lower-bound cell is empty or not numeric, TryParse leaves min at 0. The "min
             // != 0" test below then rejects any entry, so the lower bound has to be set before
@@ -99,7 +99,8 @@ namespace Pry.UI
         private void txtCParturitionThru6_Leave(object sender, EventArgs e)
         {
             int val; //the new value
-            int max = Convert.ToInt32(this._selectedVariables.Cells[3, 11]);
+            int max = 0;
+            int.TryParse(this._selectedVariables.Cells[3, 11], out max);
             int min = 0;
             // Same rule as age class 5, using column 9: the lower bound comes from row 14 and the
             // upper bound goes to row 15.
@@ -145,7 +146,8 @@ namespace Pry.UI
         private void txtCParturitionThru7_Leave(object sender, EventArgs e)
         {
             int val; //the new value
-            int max = Convert.ToInt32(this._selectedVariables.Cells[3, 11]);
+            int max = 0;
+            int.TryParse(this._selectedVariables.Cells[3, 11], out max);
             int min = 0;
             // Column 10 holds age class 7. A missing lower bound (min 0) rejects every entry.
             int.TryParse(this._selectedVariables.Cells[14, 10], out min);
@@ -186,7 +188,8 @@ namespace Pry.UI
         private void txtCParturitionThru8_Leave(object sender, EventArgs e)
         {
             int val; //the new value
-            int max = Convert.ToInt32(this._selectedVariables.Cells[3, 11]);
+            int max = 0;
+            int.TryParse(this._selectedVariables.Cells[3, 11], out max);
             int min = 0;
             // Column 11 holds age class 8. The life span is still read from row 3, column 11, a
             // different row.
@@ -228,7 +231,8 @@ namespace Pry.UI
         private void txtCParturitionThru9_Leave(object sender, EventArgs e)
         {
             int val; //the new value
-            int max = Convert.ToInt32(this._selectedVariables.Cells[3, 11]);
+            int max = 0;
+            int.TryParse(this._selectedVariables.Cells[3, 11], out max);
             int min = 0;
             // Column 12 holds age class 9. The same min < value <= max rule applies.
             int.TryParse(this._selectedVariables.Cells[14, 12], out min);
@@ -269,7 +273,8 @@ namespace Pry.UI
         private void txtCParturitionThru10_Leave(object sender, EventArgs e)
         {
             int val; //the new value
-            int max = Convert.ToInt32(this._selectedVariables.Cells[3, 11]);
+            int max = 0;
+            int.TryParse(this._selectedVariables.Cells[3, 11], out max);
             int min = 0;
             // Column 13 holds age class 10.
             int.TryParse(this._selectedVariables.Cells[14, 13], out min);
@@ -310,7 +315,8 @@ namespace Pry.UI
         private void txtCParturitionThru11_Leave(object sender, EventArgs e)
         {
             int val; //the new value
-            int max = Convert.ToInt32(this._selectedVariables.Cells[3, 11]);
+            int max = 0;
+            int.TryParse(this._selectedVariables.Cells[3, 11], out max);
             int min = 0;
             // Column 14 holds age class 11, the last age class handled here.
             int.TryParse(this._selectedVariables.Cells[14, 14], out min);
