@@ -53,8 +53,12 @@ namespace Pry.Tests
                     Assert.Equal(new[] { "Specified model number cannot be identical!", "The specified model number for 'Control' is not listed in the Library-sheet!" },
                                  new[] { Ui.Messages[3], Ui.Messages[5] });
                     Assert.Equal(new[] { "", "", "" }, new[] { form.Controls["txtD4"].Text, text("B10"), text("I30") });
+
+                    form.Controls["txtD4"].Text = "2.5";
+                    ((Button)form.Controls["btnProceed"]).PerformClick();
+                    Assert.Equal("The specified model number for 'Treatment' is not listed in the Library-sheet", Ui.Messages[Ui.Messages.Count - 2]);
                     main.Close();
-                }, "Yes", "OK", "OK", "OK", "OK", "OK", "OK", "No");
+                }, "Yes", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "No");
             }
             finally
             {

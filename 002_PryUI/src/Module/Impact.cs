@@ -175,15 +175,14 @@ namespace Pry.UI.Module
             int LibNoC, LibNoT, k = 0;
 
             // An empty treatment cell becomes model number 0, so it is reported as "not listed"
-            // unless a library row uses 0. Text that is not an integer makes int.Parse throw, and
-            // no message is shown.
-            LibNoT = ((ImpactData.Cells[4, 4]) != string.Empty) ? (int.Parse(ImpactData.Cells[4, 4])) : (0);
+            // unless a library row uses 0. Text that is not an integer is reported as "not listed".
+            bool treatmentParsed = int.TryParse(ImpactData.Cells[4, 4], out LibNoT) || (ImpactData.Cells[4, 4]) == string.Empty;
 
             IEnumerable<Pry.Entity.Library> libraries = _libraries.GetAllLibrary();
 
             // Treatment is validated before control is even read, so only one "not listed" message
             // can appear per click.
-            if (!libraries.Any(x => x.Model_no == (LibNoT)))
+            if (!treatmentParsed || !libraries.Any(x => x.Model_no == (LibNoT)))
             {
                 System.Windows.Forms.MessageBox.Show("The specified model number for 'Treatment' is not " +
                                                      "listed in the Library-sheet",
@@ -193,8 +192,8 @@ namespace Pry.UI.Module
             {
                 // Control is parsed with the same empty-to-0 rule as treatment, only after
                 // treatment was found.
-                LibNoC = ((ImpactData.Cells[4, 6]) != string.Empty) ? (int.Parse(ImpactData.Cells[4, 6])) : (0);
-                if (!libraries.Any(x => x.Model_no == (LibNoC)))
+                bool controlParsed = int.TryParse(ImpactData.Cells[4, 6], out LibNoC) || (ImpactData.Cells[4, 6]) == string.Empty;
+                if (!controlParsed || !libraries.Any(x => x.Model_no == (LibNoC)))
                 {
                     System.Windows.Forms.MessageBox.Show("The specified model number for 'Control' " +
                                                          "is not listed in the Library-sheet!",
