@@ -393,24 +393,24 @@ namespace Pry.UI.Module
             VariableData.Cells[30, 26] = LibraryData.Maint_req5 == null ? string.Empty : Convert.ToString(LibraryData.Maint_req5.Value);
             VariableData.Cells[30, 27] = LibraryData.Maint_req6 == null ? string.Empty : Convert.ToString(LibraryData.Maint_req6.Value);
             VariableData.Cells[30, 28] = LibraryData.Maint_req7 == null ? string.Empty : Convert.ToString(LibraryData.Maint_req7.Value);
-            // Only six coefficients are copied here. Column 28 of row 31 keeps its earlier
-            // content.
+            // All seven coefficients are copied here.
             VariableData.Cells[31, 22] = LibraryData.Ene_reffic_coeff1 == null ? string.Empty : Convert.ToString(LibraryData.Ene_reffic_coeff1.Value);
             VariableData.Cells[31, 23] = LibraryData.Ene_reffic_coeff2 == null ? string.Empty : Convert.ToString(LibraryData.Ene_reffic_coeff2.Value);
             VariableData.Cells[31, 24] = LibraryData.Ene_reffic_coeff3 == null ? string.Empty : Convert.ToString(LibraryData.Ene_reffic_coeff3.Value);
             VariableData.Cells[31, 25] = LibraryData.Ene_reffic_coeff4 == null ? string.Empty : Convert.ToString(LibraryData.Ene_reffic_coeff4.Value);
             VariableData.Cells[31, 26] = LibraryData.Ene_reffic_coeff5 == null ? string.Empty : Convert.ToString(LibraryData.Ene_reffic_coeff5.Value);
             VariableData.Cells[31, 27] = LibraryData.Ene_reffic_coeff6 == null ? string.Empty : Convert.ToString(LibraryData.Ene_reffic_coeff6.Value);
+            VariableData.Cells[31, 28] = LibraryData.Ene_reffic_coeff7 == null ? string.Empty : Convert.ToString(LibraryData.Ene_reffic_coeff7.Value);
             // Get the production parameters (cell range V19:X22).
-            VariableData.Cells[19, 22] = LibraryData.ME_content_of_feed == null ? string.Empty : Convert.ToString(LibraryData.ME_content_of_feed.Value * decimal.Parse(multiplyWithMe.ToString()));
-            VariableData.Cells[20, 22] = LibraryData.E_content_lact == null ? string.Empty : Convert.ToString(LibraryData.E_content_lact.Value * decimal.Parse(multiplyWithMe.ToString()));
+            VariableData.Cells[19, 22] = LibraryData.ME_content_of_feed == null ? string.Empty : Convert.ToString(LibraryData.ME_content_of_feed.Value * Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[20, 22] = LibraryData.E_content_lact == null ? string.Empty : Convert.ToString(LibraryData.E_content_lact.Value * Convert.ToDecimal(multiplyWithMe));
             VariableData.Cells[21, 22] = LibraryData.E_efficiency_lactation == null ? string.Empty : Convert.ToString(LibraryData.E_efficiency_lactation.Value);
             VariableData.Cells[22, 22] = LibraryData.Litter_weight_gain_from_milk == null ? string.Empty : Convert.ToString(LibraryData.Litter_weight_gain_from_milk.Value);
             VariableData.Cells[19, 28] = LibraryData.Metab_bodywght_exponent == null ? string.Empty : Convert.ToString(LibraryData.Metab_bodywght_exponent.Value);
             VariableData.Cells[20, 28] = LibraryData.E_efficiency_gestation == null ? string.Empty : Convert.ToString(LibraryData.E_efficiency_gestation.Value);
             VariableData.Cells[21, 28] = LibraryData.Met_energy_reqmt_power == null ? string.Empty : Convert.ToString(LibraryData.Met_energy_reqmt_power.Value);
             // The reference value is scaled by the same factor as the two ME contents.
-            VariableData.Cells[22, 28] = LibraryData.Ref_value_in_monet_units == null ? string.Empty : Convert.ToString(LibraryData.Ref_value_in_monet_units.Value * decimal.Parse(multiplyWithMe.ToString()));
+            VariableData.Cells[22, 28] = LibraryData.Ref_value_in_monet_units == null ? string.Empty : Convert.ToString(LibraryData.Ref_value_in_monet_units.Value * Convert.ToDecimal(multiplyWithMe));
             // Get the first parturition age special variable.
             VariableData.Cells[17, 8] = Convert.ToString(LibraryData.First_part_age == null ? new Decimal(0) : LibraryData.First_part_age.Value);
             // Get the parturition interval special variable.
