@@ -61,9 +61,8 @@ namespace Pry.UI.Module
                 // suckling period. The first nonzero row ends the loop.
                 if (Sheet11Data.Cells[A, 47].Equals("0") || Sheet11Data.Cells[A, 48].Equals("0"))
                 {
-                    // RefValSum is a running sum, so each weight includes all earlier weights plus
-                    // this row's cohort sizes.
-                    BreedingFemaleMilkFeedIntake = System.Convert.ToSingle(0.5 * (RefValSum + Float(Sheet11Data.Cells[A, 29]) + Float(Sheet11Data.Cells[A, 30])));
+                    // Each weight is this row's average cohort size; RefValSum sums the weights.
+                    BreedingFemaleMilkFeedIntake = System.Convert.ToSingle(0.5 * (Float(Sheet11Data.Cells[A, 29]) + Float(Sheet11Data.Cells[A, 30])));
                     MilkOutputByALU = MilkOutputByALU + Float(Sheet11Data.Cells[A, 43]) * BreedingFemaleMilkFeedIntake;
                     feedNeededForSucklingMilk = feedNeededForSucklingMilk + Float(Sheet11Data.Cells[A, 45]) * BreedingFemaleMilkFeedIntake;
                     RefValSum = RefValSum + BreedingFemaleMilkFeedIntake;
