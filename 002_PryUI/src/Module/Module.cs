@@ -452,9 +452,9 @@ namespace Pry.UI.Module
 
             for (int line = 1; line <= 11; line++)
             {
-                // A literal "0" in the from-age cell ends the period list. There are at most 11
+                // A blank or "0" from-age cell ends the period list. There are at most 11
                 // periods, in columns 4 to 14.
-                if (_currentVariables.Cells[defval, line + 3].Equals("0"))
+                if (string.IsNullOrEmpty(_currentVariables.Cells[defval, line + 3]) || _currentVariables.Cells[defval, line + 3].Equals("0"))
                     return;
 
                 int defline = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[defval, line + 3]) ? "0" : _currentVariables.Cells[defval, line + 3]);
