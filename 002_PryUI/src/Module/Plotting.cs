@@ -240,8 +240,8 @@ namespace Pry.UI.Module
                     throw this.ex;
                 }
                 CurrentModel.SetPublicParameters();
-                // Okayed is checked again after SetPublicParameters, with no other validation in
-                // between.
+                // Okayed is checked again after the other entries are validated.
+                ValidationModel.ValidateOtherEntries();
                 if ((!CurrentModel.Okayed))
                 { ActivateSheet(Pry.UI.SheetNames.sheet2);
                     throw this.ex;
@@ -320,8 +320,12 @@ namespace Pry.UI.Module
             try
             {
 
-                // This series starts at SetPublicParameters and skips the public parameter check
-                // the other series run first.
+                // This series runs the same public parameter check the other series run first.
+                ValidationModel.ValidatePublicParameters();
+                if ((!CurrentModel.Okayed))
+                {  ActivateSheet(Pry.UI.SheetNames.sheet2);
+                    throw this.ex;
+                }
                 CurrentModel.SetPublicParameters();
                 ValidationModel.ValidateOtherEntries();
                 if ((!CurrentModel.Okayed))
