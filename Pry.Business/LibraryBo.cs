@@ -870,10 +870,10 @@ namespace Pry.Business
                     return library;
 
                 case "Select_cullg_upper_bound_class7":
-                    int mSUB7;
-                    if (int.TryParse(colValue, out mSUB7))
+                    int sUB7;
+                    if (int.TryParse(colValue, out sUB7))
                     {
-                        library.Select_cullg_upper_bound_class7 = mSUB7;
+                        library.Select_cullg_upper_bound_class7 = sUB7;
                     }
                     return library;
                 case "Select_cullg_upper_bound_class8":
@@ -1582,57 +1582,57 @@ namespace Pry.Business
                     return library;
 
                 case "E_dens_livewght_gain1":
-                    decimal etc1;
-                    if (decimal.TryParse(colValue, out etc1))
+                    decimal eDensGain1;
+                    if (decimal.TryParse(colValue, out eDensGain1))
                     {
-                        library.E_dens_livewght_gain1 = etc1;
+                        library.E_dens_livewght_gain1 = eDensGain1;
                     }
                     return library;
 
                 case "E_dens_livewght_gain2":
-                    decimal etc2;
-                    if (decimal.TryParse(colValue, out etc2))
+                    decimal eDensGain2;
+                    if (decimal.TryParse(colValue, out eDensGain2))
                     {
-                        library.E_dens_livewght_gain2 = etc2;
+                        library.E_dens_livewght_gain2 = eDensGain2;
                     }
                     return library;
                 case "E_dens_livewght_gain3":
-                    decimal etc3;
-                    if (decimal.TryParse(colValue, out etc3))
+                    decimal eDensGain3;
+                    if (decimal.TryParse(colValue, out eDensGain3))
                     {
-                        library.E_dens_livewght_gain3 = etc3;
+                        library.E_dens_livewght_gain3 = eDensGain3;
                     }
                     return library;
 
                 case "E_dens_livewght_gain4":
-                    decimal etc4;
-                    if (decimal.TryParse(colValue, out etc4))
+                    decimal eDensGain4;
+                    if (decimal.TryParse(colValue, out eDensGain4))
                     {
-                        library.E_dens_livewght_gain4 = etc4;
+                        library.E_dens_livewght_gain4 = eDensGain4;
                     }
                     return library;
 
                 case "E_dens_livewght_gain5":
-                    decimal etc5;
-                    if (decimal.TryParse(colValue, out etc5))
+                    decimal eDensGain5;
+                    if (decimal.TryParse(colValue, out eDensGain5))
                     {
-                        library.E_dens_livewght_gain5 = etc5;
+                        library.E_dens_livewght_gain5 = eDensGain5;
                     }
                     return library;
 
 
                 case "E_dens_livewght_gain6":
-                    decimal etc6;
-                    if (decimal.TryParse(colValue, out etc6))
+                    decimal eDensGain6;
+                    if (decimal.TryParse(colValue, out eDensGain6))
                     {
-                        library.E_dens_livewght_gain6 = etc6;
+                        library.E_dens_livewght_gain6 = eDensGain6;
                     }
                     return library;
                 case "E_dens_livewght_gain7":
-                    decimal etc7;
-                    if (decimal.TryParse(colValue, out etc7))
+                    decimal eDensGain7;
+                    if (decimal.TryParse(colValue, out eDensGain7))
                     {
-                        library.E_dens_livewght_gain7 = etc7;
+                        library.E_dens_livewght_gain7 = eDensGain7;
                     }
                     return library;
                 case "Maint_req1":
