@@ -32,10 +32,10 @@ namespace Pry.Data
             var connSection = cfgFile.GetSection("connectionStrings") as ConnectionStringsSection;
             if (connSection != null)
             {
-                var cStrings = connSection.ConnectionStrings["Entities"];
-                if (cStrings != null)
+                var entitiesSetting = connSection.ConnectionStrings["Entities"];
+                if (entitiesSetting != null)
                 {
-                    conn = cStrings.ConnectionString;
+                    conn = entitiesSetting.ConnectionString;
                 }
             }
             return conn;
