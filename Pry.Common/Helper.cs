@@ -58,8 +58,8 @@ namespace Pry.Common
        {
            // Only the runtime type of oObject is used; its contents are discarded and a new object
            // is returned.
-           XmlSerializer sessionializer = new XmlSerializer(oObject.GetType());
-           oObject = sessionializer.Deserialize(new StringReader(XMLString));
+           XmlSerializer serializer = new XmlSerializer(oObject.GetType());
+           oObject = serializer.Deserialize(new StringReader(XMLString));
            return oObject;
        }
         /// <summary>
