@@ -19,27 +19,27 @@ namespace Pry.UI
             // in between, so concurrent adds and removes are not lost.
             add
             {
-                ActiveSheetDelegate udp;
-                ActiveSheetDelegate NewuDp;
+                ActiveSheetDelegate currentHandlers;
+                ActiveSheetDelegate newHandlers;
                 do
                 {
-                    udp = _activeSheet;
-                    NewuDp = (ActiveSheetDelegate)System.Delegate.Combine(udp, value);
+                    currentHandlers = _activeSheet;
+                    newHandlers = (ActiveSheetDelegate)System.Delegate.Combine(currentHandlers, value);
                 }
-                while (!ReferenceEquals(udp,
-                System.Threading.Interlocked.CompareExchange(ref _activeSheet, NewuDp, udp)));
+                while (!ReferenceEquals(currentHandlers,
+                System.Threading.Interlocked.CompareExchange(ref _activeSheet, newHandlers, currentHandlers)));
             }
             remove
             {
-                ActiveSheetDelegate udp;
-                ActiveSheetDelegate NewuDp;
+                ActiveSheetDelegate currentHandlers;
+                ActiveSheetDelegate newHandlers;
                 do
                 {
-                    udp = _activeSheet;
-                    NewuDp = (ActiveSheetDelegate)System.Delegate.Remove(udp, value);
+                    currentHandlers = _activeSheet;
+                    newHandlers = (ActiveSheetDelegate)System.Delegate.Remove(currentHandlers, value);
                 }
-                while (!ReferenceEquals(udp,
-                System.Threading.Interlocked.CompareExchange(ref _activeSheet, NewuDp, udp)));
+                while (!ReferenceEquals(currentHandlers,
+                System.Threading.Interlocked.CompareExchange(ref _activeSheet, newHandlers, currentHandlers)));
             }
         }
 
