@@ -395,10 +395,10 @@ namespace Pry.UI
                 }
                 else
                 {
-                    var obj = configList.FirstOrDefault(x=>string.Compare(x.ConnectionName,configEntity.ConnectionName,true)==0);
+                    var sameNameConfig = configList.FirstOrDefault(x=>string.Compare(x.ConnectionName,configEntity.ConnectionName,true)==0);
                     // When editing, a matching name is an error only if it belongs to a different
                     // entry, so keeping the current name passes.
-                    if (obj!= null && configEntity.ConnectionId != obj.ConnectionId)
+                    if (sameNameConfig!= null && configEntity.ConnectionId != sameNameConfig.ConnectionId)
                         {
                             errors.Add("ConnectionName", "ConnectionName already Exists.");   
                         }
