@@ -53,10 +53,10 @@ namespace Pry.UI
             if (GridViewConfiguration.Rows.Count > 0)
             {
                 ConfigurationForm configurationform = new ConfigurationForm();
-                var currentRow = GridViewConfiguration.CurrentRow.DataBoundItem as ConfigurationEntity;
-                if (currentRow != null)
+                var currentConfig = GridViewConfiguration.CurrentRow.DataBoundItem as ConfigurationEntity;
+                if (currentConfig != null)
                 {
-                    configurationform.CurrentConfig = currentRow;
+                    configurationform.CurrentConfig = currentConfig;
                     configurationform.Text = "Edit Configuration";
                     configurationform.ShowDialog();
                     // The index is read after the dialog closes and before rebinding, because
@@ -86,17 +86,17 @@ namespace Pry.UI
         private void DeleteData()
         {
 
-            var currentRow = GridViewConfiguration.CurrentRow == null ? null : GridViewConfiguration.CurrentRow.DataBoundItem as ConfigurationEntity;
-            if (currentRow != null)
+            var currentConfig = GridViewConfiguration.CurrentRow == null ? null : GridViewConfiguration.CurrentRow.DataBoundItem as ConfigurationEntity;
+            if (currentConfig != null)
             {
                 DialogResult result = RadMessageBox.Show(this, "Are you sure you want to delete " +
-                                                               currentRow.ConnectionName + " ?", "Confirm",
+                                                               currentConfig.ConnectionName + " ?", "Confirm",
                     MessageBoxButtons.YesNo, RadMessageIcon.Question);
                 if (result == DialogResult.Yes)
                 {
                     // Removes every entry with this ConnectionId, then rewrites the whole list to
                     // the file and rebinds, so the grid always shows what was saved.
-                    configList.RemoveAll(x => x.ConnectionId == currentRow.ConnectionId);
+                    configList.RemoveAll(x => x.ConnectionId == currentConfig.ConnectionId);
                     Helper.SaveXml(Helper.ConvertToXML(configList), GetFilePath());
                     BindGrid();
                 }
@@ -217,14 +217,14 @@ namespace Pry.UI
             {
 
 
-                var connectionString1 = "data source=" + configurationEntity.ServerName +
+                var connectionString = "data source=" + configurationEntity.ServerName +
                                         ";initial catalog=" + configurationEntity.DatabasePath +
                                         ";persist security info=True;User ID=" + configurationEntity.UserName +
                                         ";Password=" + configurationEntity.Password + ";multipleactiveresultsets=True";
 
                 try
                 {
-                    using (SqlConnection sqlConnection = new SqlConnection(connectionString1))
+                    using (SqlConnection sqlConnection = new SqlConnection(connectionString))
                     {
                         // A failed Open is ignored here; the State check below decides, and shows
                         // "Cannot connect".
@@ -283,21 +283,21 @@ namespace Pry.UI
             var query = string.Empty;
             if (configurationEntity != null)
             {
-                var cs = @"SERVER=" + configurationEntity.ServerName + ";DATABASE=" +
+                var connectionString = @"SERVER=" + configurationEntity.ServerName + ";DATABASE=" +
                             configurationEntity.DatabasePath + ";UID=" + configurationEntity.UserName + ";PASSWORD=" + configurationEntity.Password+ ";PORT=" + configurationEntity.Port + ";";
                
                 try
                 {
-                    using (MySqlConnection sqlConnection = new MySqlConnection(cs))
+                    using (MySqlConnection mySqlConnection = new MySqlConnection(connectionString))
                     {
                         try
                         {
-                            sqlConnection.Open();
+                            mySqlConnection.Open();
                         }
                         catch (Exception)
                         {
                         }
-                        if (sqlConnection.State == ConnectionState.Open)
+                        if (mySqlConnection.State == ConnectionState.Open)
                         {
                             MySqlCommand cmd = new MySqlCommand();
                             // An empty or null table name falls back to the mstlibrary table.
@@ -311,9 +311,9 @@ namespace Pry.UI
                                 query = ("SELECT * FROM " + QuoteIdentifier(configurationEntity.TableName, '`', '`'));
                             }
 
-                            using (var da = new MySqlDataAdapter(query, sqlConnection))
+                            using (var da = new MySqlDataAdapter(query, mySqlConnection))
                             {
-                                sqlConnection.ChangeDatabase(configurationEntity.DatabasePath);
+                                mySqlConnection.ChangeDatabase(configurationEntity.DatabasePath);
                                 da.Fill(ds);
                             }
                         }
