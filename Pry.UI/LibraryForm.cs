@@ -27,29 +27,29 @@ namespace Pry.UI
             InitializeComponent();
             _libraryBo = new LibraryBo();
         }
-        private LoadChangedDelegate cd;
+        private LoadChangedDelegate _selectionChanged;
         public event LoadChangedDelegate SelectionChanged
         {
             add
             {
-                LoadChangedDelegate handler = cd;
+                LoadChangedDelegate handler = _selectionChanged;
                 LoadChangedDelegate prevHandler;
                 do
                 {
                     prevHandler = handler;
                     LoadChangedDelegate newHandler = (LoadChangedDelegate)
                         System.Delegate.Combine(prevHandler, value);
-                    // Lock-free subscribe: the combined delegate is published only if cd still
+                    // Lock-free subscribe: the combined delegate is published only if _selectionChanged still
                     // holds the value read, otherwise the loop retries with the newer list so
                     // concurrent add or remove calls are not lost.
                     handler = System.Threading.Interlocked.
-                        CompareExchange(ref cd, newHandler, prevHandler);
+                        CompareExchange(ref _selectionChanged, newHandler, prevHandler);
                 }
                 while (handler != prevHandler);
             }
             remove
             {
-                LoadChangedDelegate handler = cd;
+                LoadChangedDelegate handler = _selectionChanged;
                 LoadChangedDelegate prevHandler;
                 do
                 {
@@ -58,7 +58,7 @@ namespace Pry.UI
                     // leaves the list unchanged.
                     LoadChangedDelegate newHandler = (LoadChangedDelegate)System.Delegate.Remove(prevHandler, value);
                     handler = System.Threading.Interlocked.
-                        CompareExchange(ref cd, newHandler, prevHandler);
+                        CompareExchange(ref _selectionChanged, newHandler, prevHandler);
                 }
                 while (handler != prevHandler);
             }
@@ -137,10 +137,10 @@ namespace Pry.UI
                         // The load request goes out only when someone subscribed to
                         // SelectionChanged; AllReadyLoaded is reset first so the subscriber sees a
                         // fresh load.
-                        if (cd != null)
+                        if (_selectionChanged != null)
                         {
                             GlobalData.GetInstance().AllReadyLoaded = false;
-                            cd(model_no);
+                            _selectionChanged(model_no);
                         }
                     }
                 }
@@ -218,8 +218,8 @@ namespace Pry.UI
         #region Add
         public static string GetConnectionString()
         {
-            var Str = System.Configuration.ConfigurationManager.ConnectionStrings["Entities"];
-            var builder = new System.Data.EntityClient.EntityConnectionStringBuilder(Str.ConnectionString);
+            var entitiesSetting = System.Configuration.ConfigurationManager.ConnectionStrings["Entities"];
+            var builder = new System.Data.EntityClient.EntityConnectionStringBuilder(entitiesSetting.ConnectionString);
             string providerConnectionString = builder.ProviderConnectionString;
             // The placeholder becomes the roaming AppData folder plus "Pry\", so the database file
             // is resolved per user.
@@ -307,12 +307,12 @@ namespace Pry.UI
             {
                 // Cells[0] is the Select checkbox column, inserted at index 0; an unset cell
                 // converts to false and the row is skipped.
-                IEnumerable<int> models = this.radGridView1.Rows.Where(row => Convert.ToBoolean(row.Cells[0].Value)).Cast<GridViewRowInfo>().Select(row => Convert.ToInt32(row.Cells["Model_no"].Value));
+                IEnumerable<int> modelNumbers = this.radGridView1.Rows.Where(row => Convert.ToBoolean(row.Cells[0].Value)).Cast<GridViewRowInfo>().Select(row => Convert.ToInt32(row.Cells["Model_no"].Value));
                 // The query is materialised once so each checked model number is read before any
                 // delete runs.
-                foreach (var model in models.ToList())
+                foreach (var modelNo in modelNumbers.ToList())
                 {
-                    _libraryBo.Delete(model);
+                    _libraryBo.Delete(modelNo);
                 }
             }
         }
