@@ -39,9 +39,9 @@ namespace Pry.UI
         private void BindLocalGrid()
         {
             radGridViewLocal.DataSource = null;
-            var result = _libraryBo.GetAllLibrary().ToList();
+            var libraries = _libraryBo.GetAllLibrary().ToList();
 
-            radGridViewLocal.DataSource = result;
+            radGridViewLocal.DataSource = libraries;
             if (radGridViewLocal.Columns.Contains("ImportId"))
             {
                 radGridViewLocal.Columns["ImportId"].IsVisible = false;
@@ -59,7 +59,7 @@ namespace Pry.UI
 
         private void BindRemoteGrid()
         {
-            DataSet result = new DataSet();
+            DataSet remoteData = new DataSet();
             configInfo = radDropDownConnection.SelectedValue as ConfigurationEntity;
             if (configInfo == null)
                 configInfo = configList.FirstOrDefault(x => x.ConnectionName == Convert.ToString(radDropDownConnection.SelectedValue));
@@ -68,17 +68,17 @@ namespace Pry.UI
             {
                 if (configInfo.ConnectionType == "MySql")
                 {
-                    result = _sqlExecutionBo.GetDataFromMySql(configInfo);
+                    remoteData = _sqlExecutionBo.GetDataFromMySql(configInfo);
                 }
                 else if (configInfo.ConnectionType == "Sql")
                 {
-                    result = _sqlExecutionBo.GetDataFromDataBase(configInfo);
+                    remoteData = _sqlExecutionBo.GetDataFromDataBase(configInfo);
                 }
 
-                if (result.Tables.Count > 0)
+                if (remoteData.Tables.Count > 0)
                 {
                     radGridViewRemote.DataSource = null;
-                    radGridViewRemote.DataSource = result.Tables[0];
+                    radGridViewRemote.DataSource = remoteData.Tables[0];
                     if (radGridViewRemote.Columns.Contains("ImportId"))
                     {
                         radGridViewRemote.Columns["ImportId"].IsVisible = false;
@@ -117,9 +117,9 @@ namespace Pry.UI
 
         private string GetFilePath()
         {
-            string file = ConfigurationManager.AppSettings["FileName"];
-            string s2 = Path.Combine(Application.UserAppDataPath, file);
-            return s2;
+            string fileName = ConfigurationManager.AppSettings["FileName"];
+            string filePath = Path.Combine(Application.UserAppDataPath, fileName);
+            return filePath;
         }
 
         private Pry.Entity.ImportData SaveData()
@@ -156,12 +156,12 @@ namespace Pry.UI
             mappinField = GetMeppingData();
             if (mappinField != null && mappinField.Count > 0)
             {
-                List<string> columnName = radGridViewRemote.Columns.Where(x => x.HeaderText != "ID").Select(x => x.HeaderText).ToList<string>();
+                List<string> columnNames = radGridViewRemote.Columns.Where(x => x.HeaderText != "ID").Select(x => x.HeaderText).ToList<string>();
                 if (checkBoxDeleteandWrite.Checked)
                 {
                     querybuilder.Append("TRUNCATE TABLE " + configInfo.TableName + " ;");
                 }
-                querybuilder.Append("Insert into " + configInfo.TableName + "(" + string.Join(",", columnName) + ") Values");
+                querybuilder.Append("Insert into " + configInfo.TableName + "(" + string.Join(",", columnNames) + ") Values");
 
                 foreach (var selectedRow in radGridViewLocal.SelectedRows)
                 {
@@ -171,16 +171,16 @@ namespace Pry.UI
                     if (selectedRow.Cells.Count > 0)
                     {
                         int i = 0;
-                        for (i = 0; i < columnName.Count; i++)
+                        for (i = 0; i < columnNames.Count; i++)
                         {
-                            string colName = Convert.ToString(GetMapColumnName(columnName[i]));
-                            string _data = "NULL";
+                            string colName = Convert.ToString(GetMapColumnName(columnNames[i]));
+                            string cellValue = "NULL";
                             if (!string.IsNullOrEmpty(colName) && selectedRow.Cells[colName] != null)
                             {
-                                _data = Convert.ToString(selectedRow.Cells[colName].Value, CultureInfo.InvariantCulture);
-                                if (!string.IsNullOrEmpty(_data))
+                                cellValue = Convert.ToString(selectedRow.Cells[colName].Value, CultureInfo.InvariantCulture);
+                                if (!string.IsNullOrEmpty(cellValue))
                                 {
-                                    querybuilder.Append("'" + _data.Replace("\\", "\\\\").Replace("'", "''") + "',");
+                                    querybuilder.Append("'" + cellValue.Replace("\\", "\\\\").Replace("'", "''") + "',");
                                 }
                                 else
                                 {
@@ -221,12 +221,12 @@ namespace Pry.UI
             mappinField = GetSQLMeppingData();
             if (mappinField != null && mappinField.Count > 0)
             {
-                List<string> columnName = radGridViewRemote.Columns.Where(x => x.HeaderText != "ID").Select(x => x.HeaderText).ToList<string>();
+                List<string> columnNames = radGridViewRemote.Columns.Where(x => x.HeaderText != "ID").Select(x => x.HeaderText).ToList<string>();
                 if (checkBoxDeleteandWrite.Checked)
                 {
                     querybuilder.Append("TRUNCATE TABLE " + configInfo.TableName + ";");
                 }
-                querybuilder.Append(" Insert into " + configInfo.TableName + " (" + string.Join(",", columnName) + ") Values");
+                querybuilder.Append(" Insert into " + configInfo.TableName + " (" + string.Join(",", columnNames) + ") Values");
 
                 foreach (var selectedRow in radGridViewLocal.SelectedRows)
                 {
@@ -234,30 +234,30 @@ namespace Pry.UI
                     if (selectedRow.Cells.Count > 0)
                     {
                         ExcelField item;
-                        object _data;
-                        string tempdata;
+                        object cellValue;
+                        string cellText;
                         int tempInt; decimal tempDecimal;
 
-                        for (int i = 0; i < columnName.Count; i++)
+                        for (int i = 0; i < columnNames.Count; i++)
                         {
-                            item = mappinField.FirstOrDefault(x => x.Destination == Convert.ToString(columnName[i]));
+                            item = mappinField.FirstOrDefault(x => x.Destination == Convert.ToString(columnNames[i]));
 
                             if (item != null)
                             {
-                                _data = string.IsNullOrEmpty(item.Source) || selectedRow.Cells[item.Source] == null ? "NULL" : selectedRow.Cells[item.Source].Value;
-                                if (item.Type == "Varchar" && _data != null)
+                                cellValue = string.IsNullOrEmpty(item.Source) || selectedRow.Cells[item.Source] == null ? "NULL" : selectedRow.Cells[item.Source].Value;
+                                if (item.Type == "Varchar" && cellValue != null)
                                 {
-                                    tempdata = _data != null ? Convert.ToString(_data) : string.Empty;
-                                    querybuilder.Append("'" + tempdata.Replace("'", "''") + "',");
+                                    cellText = cellValue != null ? Convert.ToString(cellValue) : string.Empty;
+                                    querybuilder.Append("'" + cellText.Replace("'", "''") + "',");
                                 }
-                                else if (item.Type == "Integer" && _data != null)
+                                else if (item.Type == "Integer" && cellValue != null)
                                 {
-                                    int.TryParse(Convert.ToString(_data), out tempInt);
+                                    int.TryParse(Convert.ToString(cellValue), out tempInt);
                                     querybuilder.Append(tempInt + ",");
                                 }
-                                else if (item.Type == "Decimal" && _data != null)
+                                else if (item.Type == "Decimal" && cellValue != null)
                                 {
-                                    decimal.TryParse(Convert.ToString(_data), out tempDecimal);
+                                    decimal.TryParse(Convert.ToString(cellValue), out tempDecimal);
                                     querybuilder.Append(tempDecimal.ToString(CultureInfo.InvariantCulture) + ",");
                                 }
                                 else
@@ -335,14 +335,14 @@ namespace Pry.UI
             mappinField = GetMeppingData();
             if (mappinField != null && mappinField.Count > 0)
             {
-                List<string> columnName = radGridViewLocal.Columns.Where(x => x.HeaderText != "ImportData" && x.HeaderText != "ChangeTracker" && x.HeaderText != "Model_no").Select(x => x.HeaderText).ToList<string>();
+                List<string> columnNames = radGridViewLocal.Columns.Where(x => x.HeaderText != "ImportData" && x.HeaderText != "ChangeTracker" && x.HeaderText != "Model_no").Select(x => x.HeaderText).ToList<string>();
                 try
                 {
                     if (checkBoxDeleteandWrite.Checked)
                     {
                         querybuilder.Append("TRUNCATE TABLE  mstlibrary; ");
                     }
-                    querybuilder.Append("Insert into mstlibrary (" + string.Join(",", columnName) + ") Values");
+                    querybuilder.Append("Insert into mstlibrary (" + string.Join(",", columnNames) + ") Values");
 
                     foreach (var selectedRow in radGridViewRemote.SelectedRows)
                     {
@@ -350,30 +350,30 @@ namespace Pry.UI
                         if (selectedRow.Cells.Count > 0)
                         {
                             ExcelField item;
-                            object _data;
-                            string tempdata;
+                            object cellValue;
+                            string cellText;
                             int tempInt; decimal tempDecimal;
 
-                            for (int i = 0; i < columnName.Count; i++)
+                            for (int i = 0; i < columnNames.Count; i++)
                             {
-                                item = mappinField.FirstOrDefault(x => x.Destination == Convert.ToString(columnName[i]));
+                                item = mappinField.FirstOrDefault(x => x.Destination == Convert.ToString(columnNames[i]));
 
                                 if (item != null)
                                 {
-                                    _data = string.IsNullOrEmpty(item.Source) || selectedRow.Cells[item.Source] == null ? "NULL" : selectedRow.Cells[item.Source].Value;
-                                    if (item.Type == "Varchar" && _data != null && !string.IsNullOrEmpty(Convert.ToString(_data)))
+                                    cellValue = string.IsNullOrEmpty(item.Source) || selectedRow.Cells[item.Source] == null ? "NULL" : selectedRow.Cells[item.Source].Value;
+                                    if (item.Type == "Varchar" && cellValue != null && !string.IsNullOrEmpty(Convert.ToString(cellValue)))
                                     {
-                                        tempdata = _data != null ? Convert.ToString(_data) : string.Empty;
-                                        querybuilder.Append("'" + tempdata.Replace("'", "''") + "',");
+                                        cellText = cellValue != null ? Convert.ToString(cellValue) : string.Empty;
+                                        querybuilder.Append("'" + cellText.Replace("'", "''") + "',");
                                     }
-                                    else if (item.Type == "Integer" && _data != null && !string.IsNullOrEmpty(Convert.ToString(_data)))
+                                    else if (item.Type == "Integer" && cellValue != null && !string.IsNullOrEmpty(Convert.ToString(cellValue)))
                                     {
-                                        int.TryParse(Convert.ToString(_data), out tempInt);
+                                        int.TryParse(Convert.ToString(cellValue), out tempInt);
                                         querybuilder.Append(tempInt + ",");
                                     }
-                                    else if (item.Type == "Decimal" && _data != null && !string.IsNullOrEmpty(Convert.ToString(_data)))
+                                    else if (item.Type == "Decimal" && cellValue != null && !string.IsNullOrEmpty(Convert.ToString(cellValue)))
                                     {
-                                        decimal.TryParse(Convert.ToString(_data), out tempDecimal);
+                                        decimal.TryParse(Convert.ToString(cellValue), out tempDecimal);
                                         querybuilder.Append(tempDecimal.ToString(CultureInfo.InvariantCulture) + ",");
                                     }
                                     else
