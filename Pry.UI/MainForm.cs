@@ -833,8 +833,8 @@ namespace Pry.UI
             // does not disturb the iteration.
             foreach (Form form in MdiChildren)
             {
-                Form form1 = form;
-                form1.Close();
+                Form childForm = form;
+                childForm.Close();
             }
             switch (frmName)
             {
@@ -1097,19 +1097,19 @@ namespace Pry.UI
             switch (result)
             {
                 case DialogResult.Yes:
-                    Pry.Entity.Library _currentLibrary = new Pry.Entity.Library();
-                    LibraryBo _currentLibraryBo = new LibraryBo();
-                    Pry.UI.Module.Library lib = new Pry.UI.Module.Library();
+                    Pry.Entity.Library currentLibrary = new Pry.Entity.Library();
+                    LibraryBo libraryBo = new LibraryBo();
+                    Pry.UI.Module.Library libraryModule = new Pry.UI.Module.Library();
 
                     // The model number is read from the Model child window, not from _modelNo.
                     // That field is first assigned when "Model" is displayed, which MainForm_Shown
                     // always does.
-                    _currentLibrary = _currentLibraryBo.GetLibrary(_modelForm.ModelNo);
+                    currentLibrary = libraryBo.GetLibrary(_modelForm.ModelNo);
                     // Child windows are closed before the library is archived and saved.
                     hideAll();
                     try
                     {
-                        _currentLibrary = lib.Archive(_currentLibrary);
+                        currentLibrary = libraryModule.Archive(currentLibrary);
                     }
                     catch (Exception abort) when (abort.GetType() == typeof(Exception))
                     {
@@ -1117,7 +1117,7 @@ namespace Pry.UI
                         e.Cancel = true;
                         break;
                     }
-                    _currentLibraryBo.Save(_currentLibrary);
+                    libraryBo.Save(currentLibrary);
                     e.Cancel = false;
                     break;
 
