@@ -130,15 +130,15 @@ namespace Pry.UI
 
         private void GridViewMapping_ValueChanged(object sender, EventArgs e)
         {
-            var tableBo = _libraryBo.GetLibraryField();
-            if (GridViewMapping.CurrentColumn.Name == "Destination" && sender is RadDropDownListEditor datatype)
+            var libraryFields = _libraryBo.GetLibraryField();
+            if (GridViewMapping.CurrentColumn.Name == "Destination" && sender is RadDropDownListEditor destinationEditor)
                 {
                 var excelField = GridViewMapping.CurrentRow.DataBoundItem as ExcelField;
-                excelField.Destination = Convert.ToString(datatype.Value);
+                excelField.Destination = Convert.ToString(destinationEditor.Value);
                 // Choosing the placeholder clears the type to Varchar through the empty-string
                 // case. Any other destination takes its type from the library field of the same
                 // name.
-                GridViewMapping.CurrentRow.Cells["Type"].Value = Convert.ToString(datatype.Value) != SELECT_FIELD ? GetDataType(tableBo.FirstOrDefault(dc => dc.ColName == Convert.ToString(datatype.Value)).ColDataType) : GetDataType(String.Empty);
+                GridViewMapping.CurrentRow.Cells["Type"].Value = Convert.ToString(destinationEditor.Value) != SELECT_FIELD ? GetDataType(libraryFields.FirstOrDefault(dc => dc.ColName == Convert.ToString(destinationEditor.Value)).ColDataType) : GetDataType(String.Empty);
                 // Rows are compared by their bound Destination, so two sources mapped to one field
                 // count as a duplicate here.
                 var mapColList = GridViewMapping.Rows.Where(dd => (dd.DataBoundItem as ExcelField).Destination == excelField.Destination);
@@ -315,13 +315,13 @@ namespace Pry.UI
                     }
                     else
                     {
-                        var selectedtable =
+                        var selectedConfigs =
                             configList.Where(x => x.ConnectionName == Convert.ToString(DropDownConnectionName.SelectedValue));
                         DataTable dataTable = new DataTable();
                         DataSet dataSet;
                         // ConnectionType decides the provider. "Sql" goes to SQL Server and any
                         // other value goes to MySQL.
-                        if (selectedtable.FirstOrDefault().ConnectionType == "Sql")
+                        if (selectedConfigs.FirstOrDefault().ConnectionType == "Sql")
                         {
                             dataSet = GetDataFromDataBase(Convert.ToString(DropDownConnectionName.SelectedValue));
                         }
@@ -415,8 +415,8 @@ namespace Pry.UI
 
         private string GetFilePath()
         {
-            var templateFileName = ConfigurationManager.AppSettings["FileName"];
-            var path = Path.Combine(Application.UserAppDataPath, templateFileName);
+            var fileName = ConfigurationManager.AppSettings["FileName"];
+            var path = Path.Combine(Application.UserAppDataPath, fileName);
             return path;
         }
 
@@ -434,23 +434,23 @@ namespace Pry.UI
 
         private void OpenDialog()
         {
-            OpenFileDialog file = new OpenFileDialog { Title = "Open File" };
+            OpenFileDialog fileDialog = new OpenFileDialog { Title = "Open File" };
             if (DropDownSource.SelectedItem.Text == Convert.ToString(ImportType.Csv))
             {
-                file.Filter = "CSV files (*.csv)|*.csv";
+                fileDialog.Filter = "CSV files (*.csv)|*.csv";
             }
             if (DropDownSource.SelectedItem.Text == Convert.ToString(ImportType.Excel))
             {
-                file.Filter = "Excel files (*.xlsx)|*.xlsx";
+                fileDialog.Filter = "Excel files (*.xlsx)|*.xlsx";
             }
 
-            if (file.ShowDialog() == DialogResult.OK)
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
-                importPath = file.FileName;
+                importPath = fileDialog.FileName;
                 extension = Path.GetExtension(importPath).ToLower();
                 TextBoxPath.Text = importPath;
             }
-            file.Dispose();
+            fileDialog.Dispose();
         }
 
         /// <summary>
@@ -712,14 +712,14 @@ namespace Pry.UI
         /// <returns></returns>
         private DataSet GetDataFromDataBase(string connectionName)
         {
-            var selectedtable =
+            var selectedConfigs =
                 configList.Where(x => x.ConnectionName == connectionName);
-            var serverName = selectedtable.FirstOrDefault().ServerName;
-            var databaseName = selectedtable.FirstOrDefault().DatabasePath;
-            var userName = selectedtable.FirstOrDefault().UserName;
-            var password = selectedtable.FirstOrDefault().Password;
-            var tableName = selectedtable.FirstOrDefault().TableName;
-            var connectionType = selectedtable.FirstOrDefault().ConnectionType;
+            var serverName = selectedConfigs.FirstOrDefault().ServerName;
+            var databaseName = selectedConfigs.FirstOrDefault().DatabasePath;
+            var userName = selectedConfigs.FirstOrDefault().UserName;
+            var password = selectedConfigs.FirstOrDefault().Password;
+            var tableName = selectedConfigs.FirstOrDefault().TableName;
+            var connectionType = selectedConfigs.FirstOrDefault().ConnectionType;
             DataSet dataSet = new DataSet();
             string connectionString = "data source=" + serverName
                                                       + ";initial catalog=" + databaseName
@@ -772,18 +772,18 @@ namespace Pry.UI
         /// <returns></returns>
         private DataSet GetDataFromMySql(string connectionName)
         {
-            var selectedtable =
+            var selectedConfigs =
                 configList.Where(x => x.ConnectionName == connectionName);
-            var serverName = selectedtable.FirstOrDefault().ServerName;
-            var databaseName = selectedtable.FirstOrDefault().DatabasePath;
-            var userName = selectedtable.FirstOrDefault().UserName;
-            var password = selectedtable.FirstOrDefault().Password;
-            var tableName = selectedtable.FirstOrDefault().TableName;
-            var connectionType = selectedtable.FirstOrDefault().ConnectionType;
+            var serverName = selectedConfigs.FirstOrDefault().ServerName;
+            var databaseName = selectedConfigs.FirstOrDefault().DatabasePath;
+            var userName = selectedConfigs.FirstOrDefault().UserName;
+            var password = selectedConfigs.FirstOrDefault().Password;
+            var tableName = selectedConfigs.FirstOrDefault().TableName;
+            var connectionType = selectedConfigs.FirstOrDefault().ConnectionType;
             DataSet dataSet = new DataSet();
             string query = string.Empty;
             string connectionString = "SERVER=" + serverName + ";" + "DATABASE=" +
-                                          databaseName + ";" + "UID=" + userName + ";" + "PASSWORD=" + password + ";" + "PORT=" + selectedtable.FirstOrDefault().Port + ";";
+                                          databaseName + ";" + "UID=" + userName + ";" + "PASSWORD=" + password + ";" + "PORT=" + selectedConfigs.FirstOrDefault().Port + ";";
             try
             {
                 using (var mySqlConnection = new MySqlConnection(connectionString))
@@ -843,8 +843,8 @@ namespace Pry.UI
                     }
                 }
             }
-            var rowCectionIsValid = GridViewImportedData.Rows.Where(x => Convert.ToBoolean(x.Cells[0].Value));
-            foreach (var row in rowCectionIsValid)
+            var checkedRows = GridViewImportedData.Rows.Where(x => Convert.ToBoolean(x.Cells[0].Value));
+            foreach (var row in checkedRows)
             {
                 foreach (GridViewCellInfo cellInfo in row.Cells)
                 {
@@ -858,7 +858,7 @@ namespace Pry.UI
 
             // The import batch is saved before any row, so every Library created below can carry
             // its ImportId.
-            var checkImportId = SaveData().ImportId;
+            var importId = SaveData().ImportId;
             libList.Clear();
             foreach (var row in GridViewImportedData.Rows.Where(x => Convert.ToBoolean(x.Cells[0].Value)))
             {
@@ -880,7 +880,7 @@ namespace Pry.UI
                             _libraryBo.SetMapColumnData(columnName, cellValue, lib);
                         }
                     }
-                    lib.ImportId = checkImportId;
+                    lib.ImportId = importId;
                     libList.Add(lib);
                 }
             }
@@ -987,9 +987,9 @@ namespace Pry.UI
                 else
                 {
                     var connectionName = DropDownConnectionName.Text;
-                    var selectedtable =
+                    var selectedConfigs =
                      configList.Where(x => x.ConnectionName == connectionName);
-                    if (selectedtable.FirstOrDefault().ConnectionType == "MySql")
+                    if (selectedConfigs.FirstOrDefault().ConnectionType == "MySql")
                     {
                         var dataSet = GetDataFromMySql(connectionName);
                         if (dataSet.Tables.Count > 0)
@@ -1007,7 +1007,7 @@ namespace Pry.UI
                             }
                         }
                     }
-                    if (selectedtable.FirstOrDefault().ConnectionType == "Sql")
+                    if (selectedConfigs.FirstOrDefault().ConnectionType == "Sql")
                     {
                         var dataSet = GetDataFromDataBase(connectionName);
                         if (dataSet.Tables.Count > 0)
@@ -1109,9 +1109,9 @@ namespace Pry.UI
             // Column 1 is the Destination combo. The placeholder is inserted at index 0 so that
             // "no field" can be chosen.
             var mapCol = (GridViewComboBoxColumn)GridViewMapping.Columns[1];
-            var tableBo = _libraryBo.GetLibraryField();
-            tableBo.Insert(0, new TableEntity { ColName = SELECT_FIELD });
-            mapCol.DataSource = tableBo;
+            var libraryFields = _libraryBo.GetLibraryField();
+            libraryFields.Insert(0, new TableEntity { ColName = SELECT_FIELD });
+            mapCol.DataSource = libraryFields;
             mapCol.DisplayMember = "ColName";
             mapCol.ValueMember = "ColName";
         }
@@ -1253,24 +1253,24 @@ namespace Pry.UI
                         var fileName = DropDownMappingDetail.Text + ".xml";
                         var folderName = ConfigurationManager.AppSettings["FolderName"];
                         var path = Path.Combine(Application.UserAppDataPath, folderName, fileName);
-                        var excelFile = Helper.ReadMappingXml(path);
-                        var condition = new List<ExcelField>();
+                        var savedMapping = Helper.ReadMappingXml(path);
+                        var matchedMappings = new List<ExcelField>();
                         // Entries are matched by Source name. When a saved mapping holds the same
                         // source more than once, the last entry wins. Cells 0, 1 and 2 are Source,
                         // Destination and Type.
                         foreach (var item in listExcelField)
                         {
-                            var startCount = condition.Count;
-                            condition.AddRange(excelFile.Where(x => x.Source == item.Source));
-                            if (startCount != condition.Count)
+                            var startCount = matchedMappings.Count;
+                            matchedMappings.AddRange(savedMapping.Where(x => x.Source == item.Source));
+                            if (startCount != matchedMappings.Count)
                             {
-                                var data = GridViewMapping.Rows.Where(x => Convert.ToString(x.Cells[0].Value) == item.Source);
-                                if (condition.LastOrDefault() != null)
+                                var matchingRows = GridViewMapping.Rows.Where(x => Convert.ToString(x.Cells[0].Value) == item.Source);
+                                if (matchedMappings.LastOrDefault() != null)
                                 {
-                                    foreach (var r in data)
+                                    foreach (var r in matchingRows)
                                     {
-                                        r.Cells[1].Value = condition.LastOrDefault().Destination;
-                                        r.Cells[2].Value = condition.LastOrDefault().Type;
+                                        r.Cells[1].Value = matchedMappings.LastOrDefault().Destination;
+                                        r.Cells[2].Value = matchedMappings.LastOrDefault().Type;
                                     }
                                 }
                             }
@@ -1412,7 +1412,7 @@ namespace Pry.UI
         }
 
         // Checking data type value
-        private string GetGridCellDataType(string p, object column)
+        private string GetGridCellDataType(string cellText, object column)
         {
             // Values in text box columns always count as Varchar. Other columns are probed as a
             // decimal first, so "12.5" and "7" both come back as Int, and "true" comes back as
@@ -1420,12 +1420,12 @@ namespace Pry.UI
             if (!column.GetType().ToString().ToLower().Contains("textboxcolumn"))
             {
                 decimal n;
-                if (Decimal.TryParse(p, out n))
+                if (Decimal.TryParse(cellText, out n))
                 {
                     return Convert.ToString(DataType.Int);
                 }
                 bool r;
-                if (Boolean.TryParse(p, out r))
+                if (Boolean.TryParse(cellText, out r))
                 {
                     return Convert.ToString(DataType.Boolean);
                 }
