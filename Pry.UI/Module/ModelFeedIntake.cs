@@ -30,28 +30,28 @@ namespace Pry.UI.Module
         public void IntakeBreedingFemale()
         {
             int A, i;
-            float MilkOutputByALU, feedNeededForLactation, feedNeededForSucklingMilk, intakefornonlact, HeatingLoss_max_kjperd, CoolingLoss_max_kjperd;
-            float MilkFeedReq = 0f;
-            float RefValSum = 0f;
-            float RefVal = 0f;
-            float maxBreedingAge = 0f;
-            float BreedingFemaleMilkFeedIntake = 0f;
-            float cntfdbase = 0f;
+            float avgEnergyPerGain, suckledMilk, avgEnergeticEff, feedForSuckledMilk, feedForSurplusMilk, feedForGestProducts;
+            float SurplusMilk = 0f;
+            float sumOfGain = 0f;
+            float newParturitions = 0f;
+            float cumBreedingFemaleFeed = 0f;
+            float avgGain = 0f;
+            float milkForMaintenance = 0f;
 
-            MilkOutputByALU = 0;
-            feedNeededForSucklingMilk = 0;
-            feedNeededForLactation = 0;
+            avgEnergyPerGain = 0;
+            avgEnergeticEff = 0;
+            suckledMilk = 0;
 
-            intakefornonlact = 0;
-            HeatingLoss_max_kjperd = 0;
-            CoolingLoss_max_kjperd = 0;
+            feedForSuckledMilk = 0;
+            feedForSurplusMilk = 0;
+            feedForGestProducts = 0;
 
             // get control sheet - VariableData
             for (i = 27; i <= 31; i++)
             {
                 if (VariableData.Cells[i, 2].Equals("Milk (surplus)"))
                 {
-                    MilkFeedReq = Float(VariableData.Cells[i, 8]);
+                    SurplusMilk = Float(VariableData.Cells[i, 8]);
                 }
             }
 
@@ -61,12 +61,12 @@ namespace Pry.UI.Module
                 // suckling period. The first nonzero row ends the loop.
                 if (Sheet11Data.Cells[A, 47].Equals("0") || Sheet11Data.Cells[A, 48].Equals("0"))
                 {
-                    // Each weight is this row's average cohort size; RefValSum sums the weights.
-                    BreedingFemaleMilkFeedIntake = System.Convert.ToSingle(0.5 * (Float(Sheet11Data.Cells[A, 29]) + Float(Sheet11Data.Cells[A, 30])));
-                    MilkOutputByALU = MilkOutputByALU + Float(Sheet11Data.Cells[A, 43]) * BreedingFemaleMilkFeedIntake;
-                    feedNeededForSucklingMilk = feedNeededForSucklingMilk + Float(Sheet11Data.Cells[A, 45]) * BreedingFemaleMilkFeedIntake;
-                    RefValSum = RefValSum + BreedingFemaleMilkFeedIntake;
-                    cntfdbase = cntfdbase + System.Convert.ToSingle(System.Convert.ToString(0.5 * FeedForMaintenance("Male", A, "Milk") + 0.5 * FeedForMaintenance("Female", A, "Milk")));
+                    // Each weight is this row's average cohort size; sumOfGain sums the weights.
+                    avgGain = System.Convert.ToSingle(0.5 * (Float(Sheet11Data.Cells[A, 29]) + Float(Sheet11Data.Cells[A, 30])));
+                    avgEnergyPerGain = avgEnergyPerGain + Float(Sheet11Data.Cells[A, 43]) * avgGain;
+                    avgEnergeticEff = avgEnergeticEff + Float(Sheet11Data.Cells[A, 45]) * avgGain;
+                    sumOfGain = sumOfGain + avgGain;
+                    milkForMaintenance = milkForMaintenance + System.Convert.ToSingle(System.Convert.ToString(0.5 * FeedForMaintenance("Male", A, "Milk") + 0.5 * FeedForMaintenance("Female", A, "Milk")));
                 }
                 else
                 {
@@ -75,34 +75,34 @@ namespace Pry.UI.Module
 
             }
             // With no suckling rows, the lactation feed stays zero and no division is done.
-            if (RefValSum != 0)
+            if (sumOfGain != 0)
             {
-                MilkOutputByALU = Division(MilkOutputByALU, RefValSum);
-                feedNeededForSucklingMilk = Division(feedNeededForSucklingMilk, RefValSum);
-                feedNeededForLactation = CurrentModel.LitterWghtGainFromMilk * Division(Division(MilkOutputByALU, feedNeededForSucklingMilk), CurrentModel.EnergyContentLact) + CurrentModel.LitterSize * cntfdbase;
-                intakefornonlact = feedNeededForLactation * Division(Division(CurrentModel.EnergyContentLact, CurrentModel.EnergyEffLact), CurrentModel.MEcontentFeed);
+                avgEnergyPerGain = Division(avgEnergyPerGain, sumOfGain);
+                avgEnergeticEff = Division(avgEnergeticEff, sumOfGain);
+                suckledMilk = CurrentModel.LitterWghtGainFromMilk * Division(Division(avgEnergyPerGain, avgEnergeticEff), CurrentModel.EnergyContentLact) + CurrentModel.LitterSize * milkForMaintenance;
+                feedForSuckledMilk = suckledMilk * Division(Division(CurrentModel.EnergyContentLact, CurrentModel.EnergyEffLact), CurrentModel.MEcontentFeed);
             }
-            HeatingLoss_max_kjperd = MilkFeedReq * Division(Division(CurrentModel.EnergyContentLact, CurrentModel.EnergyEffLact), CurrentModel.MEcontentFeed);
-            CoolingLoss_max_kjperd = System.Convert.ToSingle(0.5 * CurrentModel.LitterSize * 1.5 * (Float(Sheet11Data.Cells[2, 27]) + Float(Sheet11Data.Cells[2, 28])) * Division(Division(Float(Sheet11Data.Cells[2, 43]), CurrentModel.EnergyEffGest), CurrentModel.MEcontentFeed));
+            feedForSurplusMilk = SurplusMilk * Division(Division(CurrentModel.EnergyContentLact, CurrentModel.EnergyEffLact), CurrentModel.MEcontentFeed);
+            feedForGestProducts = System.Convert.ToSingle(0.5 * CurrentModel.LitterSize * 1.5 * (Float(Sheet11Data.Cells[2, 27]) + Float(Sheet11Data.Cells[2, 28])) * Division(Division(Float(Sheet11Data.Cells[2, 43]), CurrentModel.EnergyEffGest), CurrentModel.MEcontentFeed));
             Sheet11Data.Cells[1, 52] = "Suckled milk (" + CurrentModel.WghtUnit + "per parturition)";
-            Sheet11Data.Cells[2, 52] = System.Convert.ToString(feedNeededForLactation);
+            Sheet11Data.Cells[2, 52] = System.Convert.ToString(suckledMilk);
             Sheet11Data.Cells[1, 53] = "Feed for suckled milk (" + CurrentModel.WghtUnit + "per parturition)";
-            Sheet11Data.Cells[2, 53] = System.Convert.ToString(intakefornonlact);
+            Sheet11Data.Cells[2, 53] = System.Convert.ToString(feedForSuckledMilk);
             Sheet11Data.Cells[1, 54] = "Feed for gest.prod. (" + CurrentModel.WghtUnit + "per parturition)";
-            Sheet11Data.Cells[2, 54] = System.Convert.ToString(CoolingLoss_max_kjperd);
+            Sheet11Data.Cells[2, 54] = System.Convert.ToString(feedForGestProducts);
             Sheet11Data.Cells[1, 46] = "Cumul. non-milk feed intake Breedg fem. (" + CurrentModel.WghtUnit + ")";
 
             for (A = 2; A <= CurrentModel.LifeSpan + 2; A++)
             {
-                // The first age adds no step, because RefVal is still zero there.
+                // The first age adds no step, because newParturitions is still zero there.
                 if (A - 2 > 0)
                 {
-                    RefVal = Float(Sheet11Data.Cells[A, 23]) - Float(Sheet11Data.Cells[A - 1, 23]);
+                    newParturitions = Float(Sheet11Data.Cells[A, 23]) - Float(Sheet11Data.Cells[A - 1, 23]);
                 }
 
-                maxBreedingAge = maxBreedingAge + RefVal * (intakefornonlact + HeatingLoss_max_kjperd + CoolingLoss_max_kjperd);
+                cumBreedingFemaleFeed = cumBreedingFemaleFeed + newParturitions * (feedForSuckledMilk + feedForSurplusMilk + feedForGestProducts);
                 // Column 47 is parsed directly, so an empty cell throws an exception here.
-                Sheet11Data.Cells[A, 46] = System.Convert.ToString(System.Convert.ToSingle(Sheet11Data.Cells[A, 47]) + maxBreedingAge);
+                Sheet11Data.Cells[A, 46] = System.Convert.ToString(System.Convert.ToSingle(Sheet11Data.Cells[A, 47]) + cumBreedingFemaleFeed);
             }
             IntakePercent("Breeding female", 46, 49, 27);
         }
@@ -118,23 +118,23 @@ namespace Pry.UI.Module
         public void FeedDMIntakeForNonBreedingMetabolism(string cohort)
         {
             int FeedColumn = 0;
-            int A, i, cumFeedIntake;
+            int A, i, workDays;
             float PowerRequirement = 0f;
 
             if (cohort.Equals("Breeding female")) FeedColumn = 46;
             if (cohort.Equals("Surplus female")) FeedColumn = 47;
 
-            string FeedColumnB;
+            string sex;
             int ModelColumn;
             if (cohort.Equals("Male"))
             {
                 FeedColumn = 48;
-                FeedColumnB = "Male";
+                sex = "Male";
                 ModelColumn = 28;
             }
             else
             {
-                FeedColumnB = "Female";
+                sex = "Female";
                 ModelColumn = 27;
             }
 
@@ -150,12 +150,12 @@ namespace Pry.UI.Module
             for (A = 2; A <= CurrentModel.LifeSpan + 2; A++)
             {
                 // The power requirement is truncated to whole days.
-                if (A - 2 >= CurrentModel.AgeAtFirstParturition) cumFeedIntake = System.Convert.ToInt32(PowerRequirement); else cumFeedIntake = 0;
+                if (A - 2 >= CurrentModel.AgeAtFirstParturition) workDays = System.Convert.ToInt32(PowerRequirement); else workDays = 0;
 
                 if (A == 2)
-                    Sheet11Data.Cells[A, FeedColumn] = System.Convert.ToString(NonBreedingFeedReqPerTU(FeedColumnB, A, cumFeedIntake));
+                    Sheet11Data.Cells[A, FeedColumn] = System.Convert.ToString(NonBreedingFeedReqPerTU(sex, A, workDays));
                 else
-                    Sheet11Data.Cells[A, FeedColumn] = System.Convert.ToString(System.Convert.ToSingle(Sheet11Data.Cells[A - 1, FeedColumn]) + System.Convert.ToSingle(NonBreedingFeedReqPerTU(FeedColumnB, A, cumFeedIntake)));
+                    Sheet11Data.Cells[A, FeedColumn] = System.Convert.ToString(System.Convert.ToSingle(Sheet11Data.Cells[A - 1, FeedColumn]) + System.Convert.ToSingle(NonBreedingFeedReqPerTU(sex, A, workDays)));
             }
             IntakePercent(cohort, FeedColumn, FeedColumn + 3, ModelColumn);
         }
@@ -196,17 +196,17 @@ namespace Pry.UI.Module
             float EnergyContentOfFeed = FeedSource.Equals("Feed") ? CurrentModel.MEcontentFeed : CurrentModel.EnergyContentLact;
             float avgWeight;
 
-            float Dwt = Float(Sheet11Data.Cells[TU, 45]);
-            float C1 = Float(Sheet11Data.Cells[TU, 44]);
+            float EnergeticEff = Float(Sheet11Data.Cells[TU, 45]);
+            float MaintReqPerMBW = Float(Sheet11Data.Cells[TU, 44]);
             float Wgt = Float(Sheet11Data.Cells[TU, ModelColumn]);
-            float Wt = Float(Sheet11Data.Cells[TU, ModelColumn + 2]);
+            float WgtGain = Float(Sheet11Data.Cells[TU, ModelColumn + 2]);
             // Half of the period's gain is added, giving the mid-period weight.
-            avgWeight = Division(Wgt + 0.5F * Wt, CurrentModel.Multiplier);
+            avgWeight = Division(Wgt + 0.5F * WgtGain, CurrentModel.Multiplier);
 
 
-            float EnergyMaintenance = System.Convert.ToSingle(Math.Pow(System.Convert.ToDouble(avgWeight), System.Convert.ToDouble(CurrentModel.MBWexp)) * C1 * Division(Division(CurrentModel.Days, Dwt), EnergyContentOfFeed));
+            float MaintenanceFeed = System.Convert.ToSingle(Math.Pow(System.Convert.ToDouble(avgWeight), System.Convert.ToDouble(CurrentModel.MBWexp)) * MaintReqPerMBW * Division(Division(CurrentModel.Days, EnergeticEff), EnergyContentOfFeed));
 
-            return EnergyMaintenance;
+            return MaintenanceFeed;
         }
 
         // Feed for weight gain
@@ -215,13 +215,13 @@ namespace Pry.UI.Module
             float EnergyContentOfFeed;
             int ModelColumn = cohort.Equals("Male") ? 28 : 27;
             EnergyContentOfFeed = FeedSource.Equals("Feed") ? CurrentModel.MEcontentFeed : CurrentModel.EnergyContentLact;
-            float Dwt = Float(Sheet11Data.Cells[TU, 45]);
-            float Eg = Float(Sheet11Data.Cells[TU, 43]);
-            float Wt = Float(Sheet11Data.Cells[TU, ModelColumn + 2]);
+            float EnergeticEff = Float(Sheet11Data.Cells[TU, 45]);
+            float EnergyPerGain = Float(Sheet11Data.Cells[TU, 43]);
+            float WgtGain = Float(Sheet11Data.Cells[TU, ModelColumn + 2]);
 
-            float EnergyForWghtGain = Wt * Division(Division(Eg, Dwt), EnergyContentOfFeed);
+            float GainFeed = WgtGain * Division(Division(EnergyPerGain, EnergeticEff), EnergyContentOfFeed);
 
-            return EnergyForWghtGain;
+            return GainFeed;
         }
 
         // post weaning feed requirement
@@ -238,46 +238,46 @@ namespace Pry.UI.Module
             // gives 0.25 + 0.375 = 0.625.
             rt2 = (rt + rt2 / 2);
 
-            float power = Float(Sheet11Data.Cells[2, 43]) + rt2 * (Float(Sheet11Data.Cells[3, 43]) - Float(Sheet11Data.Cells[2, 43]));
-            float dwt = Float(Sheet11Data.Cells[2, 44]) + rt2 * (Float(Sheet11Data.Cells[3, 44]) - Float(Sheet11Data.Cells[2, 44]));
-            float c1 = Float(Sheet11Data.Cells[2, 45]) + rt2 * (Float(Sheet11Data.Cells[3, 45]) - Float(Sheet11Data.Cells[2, 45]));
+            float EnergyPerGain = Float(Sheet11Data.Cells[2, 43]) + rt2 * (Float(Sheet11Data.Cells[3, 43]) - Float(Sheet11Data.Cells[2, 43]));
+            float MaintReqPerMBW = Float(Sheet11Data.Cells[2, 44]) + rt2 * (Float(Sheet11Data.Cells[3, 44]) - Float(Sheet11Data.Cells[2, 44]));
+            float EnergeticEff = Float(Sheet11Data.Cells[2, 45]) + rt2 * (Float(Sheet11Data.Cells[3, 45]) - Float(Sheet11Data.Cells[2, 45]));
 
             float wgt = Float(Sheet11Data.Cells[2, SexCol]) + rt2 * Float(Sheet11Data.Cells[2, SexCol + 2]);
             wgt = Convert.ToSingle(Math.Pow((double)Division(wgt, CurrentModel.Multiplier), (double)CurrentModel.MBWexp));
 
-            float maintenance = wgt * Division(dwt, CurrentModel.Multiplier) * Division(Division(CurrentModel.Days - LacLength, c1), CurrentModel.MEcontentFeed);
+            float maintenance = wgt * Division(MaintReqPerMBW, CurrentModel.Multiplier) * Division(Division(CurrentModel.Days - LacLength, EnergeticEff), CurrentModel.MEcontentFeed);
 
-            float wghtchange = (Float(Sheet11Data.Cells[2, SexCol + 2]) - Division(CurrentModel.LitterWghtGainFromMilk, CurrentModel.LitterSize)) * Division(Division(power, c1), CurrentModel.MEcontentFeed);
+            float gainFeed = (Float(Sheet11Data.Cells[2, SexCol + 2]) - Division(CurrentModel.LitterWghtGainFromMilk, CurrentModel.LitterSize)) * Division(Division(EnergyPerGain, EnergeticEff), CurrentModel.MEcontentFeed);
 
-            return maintenance + wghtchange;
+            return maintenance + gainFeed;
         }
 
         /// <summary>
         /// Turns cumulative intake into daily intake as a percentage of mid-period liveweight, for
         /// each age.
         /// </summary>
-        public void IntakePercent(string Header, int FeedColumn, int ModelColumn, int LWcolumn)
+        public void IntakePercent(string Header, int FeedColumn, int PercentColumn, int LWcolumn)
         {
             int A;
-            float WgtChange, Intake;
+            float PrevCumIntake, Intake;
 
-            Sheet11Data.Cells[1, ModelColumn] = "Daily feed intake in % of liveweight " + Header;
+            Sheet11Data.Cells[1, PercentColumn] = "Daily feed intake in % of liveweight " + Header;
 
             for (A = 2; A <= CurrentModel.LifeSpan + 2; A++)
             {
                 if (A == 2)
                 {
-                    WgtChange = 0;
+                    PrevCumIntake = 0;
                 }
                 else
                 {
                     // The previous cumulative value is subtracted, which leaves this period's
                     // intake alone.
-                    WgtChange = Float(Sheet11Data.Cells[A - 1, FeedColumn]);
+                    PrevCumIntake = Float(Sheet11Data.Cells[A - 1, FeedColumn]);
                 }
                 Intake = Float(Sheet11Data.Cells[A, FeedColumn]);
-                Intake = Intake - WgtChange;
-                Sheet11Data.Cells[A, ModelColumn] = System.Convert.ToString(Division(Division(Intake, CurrentModel.Days), Float(Sheet11Data.Cells[A, LWcolumn]) + 0.5F * Float(Sheet11Data.Cells[A, LWcolumn + 2])) * 100);
+                Intake = Intake - PrevCumIntake;
+                Sheet11Data.Cells[A, PercentColumn] = System.Convert.ToString(Division(Division(Intake, CurrentModel.Days), Float(Sheet11Data.Cells[A, LWcolumn]) + 0.5F * Float(Sheet11Data.Cells[A, LWcolumn + 2])) * 100);
             }
         }
     }
