@@ -43,9 +43,9 @@ namespace Pry.UI.Module
             int lastrow, i, j, k;
             float[] IncomeMaxAnimalYear = new float[5];
             float maxProductivity = 0F;
-            int A, B, C, D;
-            float totalfeed, foragefeed, outputperfeed;
-            float ManureIncomePerCow = 0;
+            int intakeCol, lifeExpCol, cohortSizeCol, outputCol;
+            float animalYears, feedIntake, outputPerAnimalYear;
+            float ManureValuePerIntake = 0;
             int R;
             // Each breeding culling class writes 36 rows (6 surplus ages times 6 male ages), plus
             // the header row. This must match the loops in PryTraits.
@@ -58,7 +58,7 @@ namespace Pry.UI.Module
                 // holds "Manure", the last one wins.
                 if (VariableData.Cells[R, 2].IndexOf("Manure") > -1)
                 {
-                    ManureIncomePerCow = Float(VariableData.Cells[R, 6]) * Float(VariableData.Cells[R, 8]) * CurrentModel.RV;
+                    ManureValuePerIntake = Float(VariableData.Cells[R, 6]) * Float(VariableData.Cells[R, 8]) * CurrentModel.RV;
                 }
             }
             // iterate over every row
@@ -66,52 +66,52 @@ namespace Pry.UI.Module
             {
                 // Totals are reset for each row, because the arrays and sums are reused across
                 // rows.
-                totalfeed = 0;
-                foragefeed = 0;
+                animalYears = 0;
+                feedIntake = 0;
                 IncomeMaxAnimalYear[1] = 0;
                 IncomeMaxAnimalYear[2] = 0;
                 IncomeMaxAnimalYear[3] = 0;
                 IncomeMaxAnimalYear[4] = 0;
-                float powerincome = 0;
-                float fibreincome = 0;
+                float milkEggIncome = 0;
+                float manureIncome = 0;
 
                 for (j = 1; j <= 3; j++)
                 {
-                    A = 69 + j;
-                    B = 73 + j;
-                    C = 76 + j;
+                    intakeCol = 69 + j;
+                    lifeExpCol = 73 + j;
+                    cohortSizeCol = 76 + j;
                     // The three cohorts sit in adjacent column triples. Feed is taken from columns
                     // 74 to 76 and forage from 70 to 72, each weighted by the cohort size in
                     // columns 77 to 79. For example, j = 2 reads columns 71, 75 and 78.
-                    totalfeed = totalfeed + Float(Sheet11Data.Cells[i, B]) * Float(Sheet11Data.Cells[i, C]);
-                    foragefeed = foragefeed + Float(Sheet11Data.Cells[i, A]) * Float(Sheet11Data.Cells[i, C]);
+                    animalYears = animalYears + Float(Sheet11Data.Cells[i, lifeExpCol]) * Float(Sheet11Data.Cells[i, cohortSizeCol]);
+                    feedIntake = feedIntake + Float(Sheet11Data.Cells[i, intakeCol]) * Float(Sheet11Data.Cells[i, cohortSizeCol]);
                     for (k = 1; k <= 4; k++)
                     {
                         // Four output kinds, each with three cohort columns from 58 upward. For
                         // example, k = 2 and j = 3 reads column 63.
-                        D = 57 + j + (k - 1) * 3;
-                        IncomeMaxAnimalYear[k] = IncomeMaxAnimalYear[k] + Float(Sheet11Data.Cells[i, D]) * Float(Sheet11Data.Cells[i, C]);
+                        outputCol = 57 + j + (k - 1) * 3;
+                        IncomeMaxAnimalYear[k] = IncomeMaxAnimalYear[k] + Float(Sheet11Data.Cells[i, outputCol]) * Float(Sheet11Data.Cells[i, cohortSizeCol]);
                     }
                 }
-                powerincome = Float(Sheet11Data.Cells[i, 73]) * Float(Sheet11Data.Cells[i, 77]);
+                milkEggIncome = Float(Sheet11Data.Cells[i, 73]) * Float(Sheet11Data.Cells[i, 77]);
                 // The manure value is scaled by forage feed, not by total feed.
-                fibreincome = foragefeed * ManureIncomePerCow;
+                manureIncome = feedIntake * ManureValuePerIntake;
 
                 // no cost income
-                outputperfeed = Division(IncomeMaxAnimalYear[1] + IncomeMaxAnimalYear[2] + IncomeMaxAnimalYear[3] + IncomeMaxAnimalYear[4] + powerincome + fibreincome, totalfeed);
+                outputPerAnimalYear = Division(IncomeMaxAnimalYear[1] + IncomeMaxAnimalYear[2] + IncomeMaxAnimalYear[3] + IncomeMaxAnimalYear[4] + milkEggIncome + manureIncome, animalYears);
 
-                // From here on, foragefeed holds the forage share of total feed, not an amount.
-                foragefeed = Division(foragefeed, totalfeed);
+                // From here on, feedIntake holds the forage share of total feed, not an amount.
+                feedIntake = Division(feedIntake, animalYears);
 
-                Sheet11Data.Cells[i, 80] = Convert.ToString(outputperfeed);
-                Sheet11Data.Cells[i, 81] = Convert.ToString(foragefeed);
+                Sheet11Data.Cells[i, 80] = Convert.ToString(outputPerAnimalYear);
+                Sheet11Data.Cells[i, 81] = Convert.ToString(feedIntake);
 
                 // With no forage share, the raw output per feed is kept, so this column never
                 // divides by zero.
-                if (foragefeed > 0)
-                    Sheet11Data.Cells[i, 82] = Convert.ToString(Division(outputperfeed, foragefeed));
+                if (feedIntake > 0)
+                    Sheet11Data.Cells[i, 82] = Convert.ToString(Division(outputPerAnimalYear, feedIntake));
                 else
-                    Sheet11Data.Cells[i, 82] = Convert.ToString(outputperfeed);
+                    Sheet11Data.Cells[i, 82] = Convert.ToString(outputPerAnimalYear);
             }
 
             // compare the indexing values and gets the max 
@@ -139,14 +139,14 @@ namespace Pry.UI.Module
         // Pry traits
         public void PryTraits()
         {
-            int lastrow, i, j, k, l, colm, surplusAge;
+            int breedingCullAge, i, j, k, maleCullAge, outputRow, surplusAge;
             float[] PryTraits = new float[26];
 
             PryTraitHeaders();
-            colm = 1;
+            outputRow = 1;
             
-            float outputperanimalwithoutinputcost = 0.5F;
-            float outputPerAnimalBreeding;
+            float cohortSizeMale = 0.5F;
+            float lifeExpBreeding;
             
             // The count is rebuilt from zero, and Indexing depends on it for its row range.
             CurrentModel.BcullClasses = 0;
@@ -156,23 +156,23 @@ namespace Pry.UI.Module
             {
                 // Each step down from 22 shortens the breeding lifespan by one parturition
                 // interval, rounded to whole time units.
-                lastrow = CurrentModel.LifeSpan - Convert.ToInt32(Math.Round((22 - i) * CurrentModel.ParturitionInterval, 0));
+                breedingCullAge = CurrentModel.LifeSpan - Convert.ToInt32(Math.Round((22 - i) * CurrentModel.ParturitionInterval, 0));
                 
                 float sumprob=0F;
-                // This reads row lastrow + 3 for the age step, so the sheet must extend one row
+                // This reads row breedingCullAge + 3 for the age step, so the sheet must extend one row
                 // past the loop.
-                for (j=2; j <= lastrow + 2; j++)
+                for (j=2; j <= breedingCullAge + 2; j++)
                 {
-                    float refValue = Float(Sheet11Data.Cells[j, 18]) * Float(Sheet11Data.Cells[j, 17]) * Float(Sheet11Data.Cells[j, 21]);
-                    float age = Float(Sheet11Data.Cells[j + 1, 23]) - Float(Sheet11Data.Cells[j, 23]);
-                    sumprob = sumprob + (refValue * age);
+                    float prob = Float(Sheet11Data.Cells[j, 18]) * Float(Sheet11Data.Cells[j, 17]) * Float(Sheet11Data.Cells[j, 21]);
+                    float parturitionStep = Float(Sheet11Data.Cells[j + 1, 23]) - Float(Sheet11Data.Cells[j, 23]);
+                    sumprob = sumprob + (prob * parturitionStep);
                 }
 
                 // two means gestation, 1 means adult female    
                 if (sumprob > Division(2, CurrentModel.LitterSize))
                 {
                     CurrentModel.BcullClasses = CurrentModel.BcullClasses + 1;
-                    outputPerAnimalBreeding = _demographyData.LexYrs("B", lastrow);
+                    lifeExpBreeding = _demographyData.LexYrs("B", breedingCullAge);
                 }
                 else
                 {
@@ -184,7 +184,7 @@ namespace Pry.UI.Module
                 // The breeding fraction above replacement. For example, sumprob 1.5 with litter
                 // size 2 gives 0.5.
                 float breedfrac = (sumprob * Division(CurrentModel.LitterSize, 2) - 1) ;
-                float outputwithoutinputbreedfrac = Division(0.5F, 1 + breedfrac); // breeding
+                float cohortSizeBreeding = Division(0.5F, 1 + breedfrac); // breeding
 
                 // surplus 
                 LwB = 0;
@@ -193,12 +193,12 @@ namespace Pry.UI.Module
                 FibreB = 0;
                 MilkEgg = 0;
                 IntakeB = 0;
-                LexOutputB(lastrow);
+                LexOutputB(breedingCullAge);
                 for (j = 1; j <= 6; j++)
                 {
                     surplusAge = Convert.ToInt32(VariableData.Cells[23, 21 + j]);
                     // surplus
-                    float outputPerAnimalSurplus = _demographyData.LexYrs("S", surplusAge);
+                    float lifeExpSurplus = _demographyData.LexYrs("S", surplusAge);
                     // Half of the surplus offspring are taken as female. For example, breedfrac
                     // 0.5 gives 0.5 × 0.5 / 1.5 ≈ 0.167.
                     float surplusfrac = 0.5F * Division(breedfrac, 1 + breedfrac) ;
@@ -213,18 +213,18 @@ namespace Pry.UI.Module
                     {                       
                         // Males use the same six culling ages from the control sheet as surplus
                         // females.
-                        l = Convert.ToInt32(VariableData.Cells[23, 21+k]);
-                        float outputperanimalMale = _demographyData.LexYrs("M", l);
+                        maleCullAge = Convert.ToInt32(VariableData.Cells[23, 21+k]);
+                        float lifeExpMale = _demographyData.LexYrs("M", maleCullAge);
                         LwM = 0F;
                         DwM = 0F;
                         PowerM = 0F;
                         FibreM = 0F;
                         IntakeM = 0F;
-                        LexOutputM(l);
+                        LexOutputM(maleCullAge);
 
-                        PryTraits[1] = lastrow;
+                        PryTraits[1] = breedingCullAge;
                         PryTraits[2] = surplusAge;
-                        PryTraits[3] = l;
+                        PryTraits[3] = maleCullAge;
                         PryTraits[4] = LwB;
                         PryTraits[5] = LwS;
                         PryTraits[6] = LwM;
@@ -241,17 +241,17 @@ namespace Pry.UI.Module
                         PryTraits[17] = IntakeS;
                         PryTraits[18] = IntakeM;
                         PryTraits[19] = MilkEgg;
-                        PryTraits[20] = outputPerAnimalBreeding;
-                        PryTraits[21] = outputPerAnimalSurplus;
-                        PryTraits[22] = outputperanimalMale;
-                        PryTraits[23] = outputwithoutinputbreedfrac;
+                        PryTraits[20] = lifeExpBreeding;
+                        PryTraits[21] = lifeExpSurplus;
+                        PryTraits[22] = lifeExpMale;
+                        PryTraits[23] = cohortSizeBreeding;
                         PryTraits[24] = surplusfrac;
-                        PryTraits[25] = outputperanimalwithoutinputcost;
+                        PryTraits[25] = cohortSizeMale;
                         // Output rows start at 2, because row 1 holds the headers.
-                        colm++;
-                        for (int rw = 1; rw <= 25; rw++)
+                        outputRow++;
+                        for (int traitNo = 1; traitNo <= 25; traitNo++)
                         {
-                            Sheet11Data.Cells[colm, 54 + rw] = Convert.ToString(PryTraits[rw]);
+                            Sheet11Data.Cells[outputRow, 54 + traitNo] = Convert.ToString(PryTraits[traitNo]);
                         }
                     }
                 }
@@ -319,17 +319,17 @@ namespace Pry.UI.Module
         public void LexOutputB(int CullAge)
         {
             int j, k, PowerCol, FibreCol, MilkCol;
-            float cnt;
-            float surplussum, RatingMaleYcountPrl;
-            float outputPrlInYears;
-            float lastrow;
-            float proofvalue;
-            cnt = 0;
-            surplussum = 0;
+            float cumDeathProb;
+            float cumCullProb, remainingProb;
+            float cullProb;
+            float deathProb;
+            float exitProb;
+            cumDeathProb = 0;
+            cumCullProb = 0;
             PowerCol = 0;
             FibreCol = 0;
             MilkCol = 0;
-            int cullCol = CullAge + 2;
+            int cullRow = CullAge + 2;
 
             LwB = 0;
             DwB = 0;
@@ -350,30 +350,30 @@ namespace Pry.UI.Module
 
             for (k = 2; k <= CullAge + 2; k++)
             {
-                lastrow = Float(Sheet11Data.Cells[k, 25]);
-                outputPrlInYears = Float(Sheet11Data.Cells[k, 26]);
-                proofvalue = lastrow + outputPrlInYears;
-                cnt = cnt + lastrow;
-                surplussum = surplussum + outputPrlInYears;
-                DwB = DwB + Float(Sheet11Data.Cells[k, 36]) * lastrow;
-                LwB = LwB + Float(Sheet11Data.Cells[k, 34]) * outputPrlInYears;
+                deathProb = Float(Sheet11Data.Cells[k, 25]);
+                cullProb = Float(Sheet11Data.Cells[k, 26]);
+                exitProb = deathProb + cullProb;
+                cumDeathProb = cumDeathProb + deathProb;
+                cumCullProb = cumCullProb + cullProb;
+                DwB = DwB + Float(Sheet11Data.Cells[k, 36]) * deathProb;
+                LwB = LwB + Float(Sheet11Data.Cells[k, 34]) * cullProb;
 
-                if (MilkCol > 0) MilkEgg = MilkEgg + Float(Sheet11Data.Cells[k, MilkCol]) * proofvalue;
-                if (PowerCol > 0) PowerB = PowerB + Float(Sheet11Data.Cells[k, PowerCol]) * proofvalue;
-                if (FibreCol > 0) FibreB = FibreB + Float(Sheet11Data.Cells[k, FibreCol]) * proofvalue;
+                if (MilkCol > 0) MilkEgg = MilkEgg + Float(Sheet11Data.Cells[k, MilkCol]) * exitProb;
+                if (PowerCol > 0) PowerB = PowerB + Float(Sheet11Data.Cells[k, PowerCol]) * exitProb;
+                if (FibreCol > 0) FibreB = FibreB + Float(Sheet11Data.Cells[k, FibreCol]) * exitProb;
 
-                IntakeB = IntakeB + Float(Sheet11Data.Cells[k, 46]) * proofvalue;
+                IntakeB = IntakeB + Float(Sheet11Data.Cells[k, 46]) * exitProb;
             }
 
             // Whatever share has not left by the cull age is taken as culled at CullAge.
-            RatingMaleYcountPrl = 1 - cnt - surplussum;
-            LwB = LwB + Float(Sheet11Data.Cells[cullCol, 34]) * RatingMaleYcountPrl;
+            remainingProb = 1 - cumDeathProb - cumCullProb;
+            LwB = LwB + Float(Sheet11Data.Cells[cullRow, 34]) * remainingProb;
 
-            if (MilkCol > 0) MilkEgg = MilkEgg + Float(Sheet11Data.Cells[cullCol, MilkCol]) * RatingMaleYcountPrl;
-            if (PowerCol > 0) PowerB = PowerB + Float(Sheet11Data.Cells[cullCol, PowerCol]) * RatingMaleYcountPrl;
-            if (FibreCol > 0) FibreB = FibreB + Float(Sheet11Data.Cells[cullCol, FibreCol]) * RatingMaleYcountPrl;
+            if (MilkCol > 0) MilkEgg = MilkEgg + Float(Sheet11Data.Cells[cullRow, MilkCol]) * remainingProb;
+            if (PowerCol > 0) PowerB = PowerB + Float(Sheet11Data.Cells[cullRow, PowerCol]) * remainingProb;
+            if (FibreCol > 0) FibreB = FibreB + Float(Sheet11Data.Cells[cullRow, FibreCol]) * remainingProb;
 
-            IntakeB = IntakeB + Float(Sheet11Data.Cells[cullCol, 46]) * RatingMaleYcountPrl;
+            IntakeB = IntakeB + Float(Sheet11Data.Cells[cullRow, 46]) * remainingProb;
         }
 
         /// <summary>
@@ -383,15 +383,15 @@ namespace Pry.UI.Module
         public void LexOutputS(int CullAge)
         {
             int k, PowerCol, FibreCol;
-            float prlInYears;
-            float ratingYcount;
-            float RatingMaleYcountPrl;
+            float deathProb;
+            float cumDeathProb;
+            float remainingProb;
 
             PowerCol = 0;
             FibreCol = 0;
-            ratingYcount = 0;
+            cumDeathProb = 0;
 
-            int cullCol = CullAge + 2;
+            int cullRow = CullAge + 2;
 
             // these are parameters that runs over and over
             LwS = 0;
@@ -406,20 +406,20 @@ namespace Pry.UI.Module
                 if (Sheet11Data.Cells[1, 37 + k].IndexOf("Fibre") > -1) FibreCol = 37 + k;
             }
 
-            for (k = 2; k <= cullCol; k++)
+            for (k = 2; k <= cullRow; k++)
             {
-                prlInYears = Float(Sheet11Data.Cells[k, 18]) * (1 - Float(Sheet11Data.Cells[k, 17]));
-                ratingYcount = ratingYcount + prlInYears;
-                DwS = DwS + Float(Sheet11Data.Cells[k, 36]) * prlInYears;
-                if (PowerCol > 0) PowerS = PowerS + Float(Sheet11Data.Cells[k, PowerCol]) * prlInYears;
-                if (FibreCol > 0) FibreS = FibreS + Float(Sheet11Data.Cells[k, FibreCol]) * prlInYears;
-                IntakeS = IntakeS + Float(Sheet11Data.Cells[k, 47]) * prlInYears;
+                deathProb = Float(Sheet11Data.Cells[k, 18]) * (1 - Float(Sheet11Data.Cells[k, 17]));
+                cumDeathProb = cumDeathProb + deathProb;
+                DwS = DwS + Float(Sheet11Data.Cells[k, 36]) * deathProb;
+                if (PowerCol > 0) PowerS = PowerS + Float(Sheet11Data.Cells[k, PowerCol]) * deathProb;
+                if (FibreCol > 0) FibreS = FibreS + Float(Sheet11Data.Cells[k, FibreCol]) * deathProb;
+                IntakeS = IntakeS + Float(Sheet11Data.Cells[k, 47]) * deathProb;
             }
-            RatingMaleYcountPrl = 1 - ratingYcount;
-            LwS = LwS + Float(Sheet11Data.Cells[cullCol, 34]) * RatingMaleYcountPrl;
-            if (PowerCol > 0) PowerS = PowerS + Float(Sheet11Data.Cells[cullCol, PowerCol]) * RatingMaleYcountPrl;
-            if (FibreCol > 0) FibreS = FibreS + Float(Sheet11Data.Cells[cullCol, FibreCol]) * RatingMaleYcountPrl;
-            IntakeS = IntakeS + Float(Sheet11Data.Cells[cullCol, 47]) * RatingMaleYcountPrl;
+            remainingProb = 1 - cumDeathProb;
+            LwS = LwS + Float(Sheet11Data.Cells[cullRow, 34]) * remainingProb;
+            if (PowerCol > 0) PowerS = PowerS + Float(Sheet11Data.Cells[cullRow, PowerCol]) * remainingProb;
+            if (FibreCol > 0) FibreS = FibreS + Float(Sheet11Data.Cells[cullRow, FibreCol]) * remainingProb;
+            IntakeS = IntakeS + Float(Sheet11Data.Cells[cullRow, 47]) * remainingProb;
         }
 
         /// <summary>
@@ -428,22 +428,22 @@ namespace Pry.UI.Module
         /// </summary>
         public void LexOutputM(int CullAge)
         {
-            int j, PowerCol, FibreCol, cnt;
-            float outputPrlInYears;
-            float ratingYcount;
+            int j, PowerCol, FibreCol, cullRow;
+            float deathProb;
+            float cumDeathProb;
             PowerCol = 0;
             FibreCol = 0;
-            ratingYcount = 0;
-            cnt = CullAge + 2;
+            cumDeathProb = 0;
+            cullRow = CullAge + 2;
 
-            float RatingMaleYcountPrl;
+            float remainingProb;
 
             LwM = 0;
             DwM = 0;
             PowerM = 0;
             FibreM = 0;
             IntakeM = 0;
-            RatingMaleYcountPrl = 0;
+            remainingProb = 0;
 
             for (j = 1; j <= 5; j++)
             {
@@ -455,19 +455,19 @@ namespace Pry.UI.Module
 
             for (j = 2; j <= CullAge + 2; j++)
             {
-                outputPrlInYears = Float(Sheet11Data.Cells[j, 3]) * (1 - Float(Sheet11Data.Cells[j, 16]));
-                ratingYcount = ratingYcount + outputPrlInYears;
-                DwM = DwM + Float(Sheet11Data.Cells[j, 37]) * outputPrlInYears;
-                if (PowerCol > 0) PowerM = PowerM + Float(Sheet11Data.Cells[j, PowerCol]) * outputPrlInYears;
-                if (FibreCol > 0) FibreM = FibreM + Float(Sheet11Data.Cells[j, FibreCol]) * outputPrlInYears;
-                IntakeM = IntakeM + Float(Sheet11Data.Cells[j, 48]) * outputPrlInYears;
+                deathProb = Float(Sheet11Data.Cells[j, 3]) * (1 - Float(Sheet11Data.Cells[j, 16]));
+                cumDeathProb = cumDeathProb + deathProb;
+                DwM = DwM + Float(Sheet11Data.Cells[j, 37]) * deathProb;
+                if (PowerCol > 0) PowerM = PowerM + Float(Sheet11Data.Cells[j, PowerCol]) * deathProb;
+                if (FibreCol > 0) FibreM = FibreM + Float(Sheet11Data.Cells[j, FibreCol]) * deathProb;
+                IntakeM = IntakeM + Float(Sheet11Data.Cells[j, 48]) * deathProb;
             }
 
-            RatingMaleYcountPrl = 1 - ratingYcount;
-            LwM = LwM + Float(Sheet11Data.Cells[cnt, 35]) * RatingMaleYcountPrl;
-            if (PowerCol > 0) PowerM = PowerM + Float(Sheet11Data.Cells[cnt, PowerCol]) * RatingMaleYcountPrl;
-            if (FibreCol > 0) FibreM = FibreM + Float(Sheet11Data.Cells[cnt, FibreCol]) * RatingMaleYcountPrl;
-            IntakeM = IntakeM + Float(Sheet11Data.Cells[cnt, 48]) * RatingMaleYcountPrl;
+            remainingProb = 1 - cumDeathProb;
+            LwM = LwM + Float(Sheet11Data.Cells[cullRow, 35]) * remainingProb;
+            if (PowerCol > 0) PowerM = PowerM + Float(Sheet11Data.Cells[cullRow, PowerCol]) * remainingProb;
+            if (FibreCol > 0) FibreM = FibreM + Float(Sheet11Data.Cells[cullRow, FibreCol]) * remainingProb;
+            IntakeM = IntakeM + Float(Sheet11Data.Cells[cullRow, 48]) * remainingProb;
         }
     }
 }
