@@ -79,26 +79,26 @@ namespace Pry.UI.Module
         //============================== 
         public void InitialisePrySheet()
         {
-            int I = 0;
+            int cullAgeB = 0;
             for (int Col = 9; Col <= 22; Col++)          // breeding female cull-for-age thresholds
             {
                 // Each column lowers the threshold by one parturition interval, rounded; with
                 // LifeSpan 20 and interval 1.5, columns 9, 10 and 11 give 20, 18 and 17.
-                I = CurrentModel.LifeSpan - Convert.ToInt32(Math.Round((double)((Col - 9) * CurrentModel.ParturitionInterval), 0));
-                float FlockSize = 0;
-                // Rows run from 2 to I + 2 because table row r holds age r - 2.
-                for (int i = 2; i <= I + 2; i++)
+                cullAgeB = CurrentModel.LifeSpan - Convert.ToInt32(Math.Round((double)((Col - 9) * CurrentModel.ParturitionInterval), 0));
+                float expectedParturitions = 0;
+                // Rows run from 2 to cullAgeB + 2 because table row r holds age r - 2.
+                for (int i = 2; i <= cullAgeB + 2; i++)
                 {
-                    float preWeaningWeight = Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[i, 18]) == true ? "0" : Sheet11Data.Cells[i, 18]) * Convert.ToSingle(Sheet11Data.Cells[i, 17]) * Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[i, 21]) == true ? "0" : Sheet11Data.Cells[i, 21]);
-                    // The survival term is the difference between successive column 23 values, so
-                    // row I + 3 is read as well.
-                    float survival = Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[i + 1, 23]) == true ? "0" : Sheet11Data.Cells[i + 1, 23]) - Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[i, 23]) == true ? "0" : Sheet11Data.Cells[i, 23]);
-                    FlockSize = FlockSize + preWeaningWeight * survival;
+                    float prob = Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[i, 18]) == true ? "0" : Sheet11Data.Cells[i, 18]) * Convert.ToSingle(Sheet11Data.Cells[i, 17]) * Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[i, 21]) == true ? "0" : Sheet11Data.Cells[i, 21]);
+                    // The parturitionStep term is the difference between successive column 23 values, so
+                    // row cullAgeB + 3 is read as well.
+                    float parturitionStep = Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[i + 1, 23]) == true ? "0" : Sheet11Data.Cells[i + 1, 23]) - Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[i, 23]) == true ? "0" : Sheet11Data.Cells[i, 23]);
+                    expectedParturitions = expectedParturitions + prob * parturitionStep;
                 }
                 // Once the accumulated size is no larger than 2 divided by litter size, this and
                 // every shorter threshold are left blank, because thresholds only shrink.
-                if (FlockSize <= Division(2, CurrentModel.LitterSize)) break;                                   //skip small cull-classes 
-                ProductivityData.Cells[4, Col] = Convert.ToString(I);
+                if (expectedParturitions <= Division(2, CurrentModel.LitterSize)) break;                                   //skip small cull-classes 
+                ProductivityData.Cells[4, Col] = Convert.ToString(cullAgeB);
             }
             //productivity culling ages male
             for (int Row = 7; Row <= 27; Row += 10)
@@ -137,14 +137,14 @@ namespace Pry.UI.Module
         public void OptRegimeBreakdown()
         //==============================
         {
-            int A;
+            int cullAgeB;
             int i;
             int ii;
-            int B;
-            int C;
-            int M;
-            int E;
-            int P;
+            int cullAgeS;
+            int cullAgeM;
+            int cohortSizeCol;
+            int lifeExpCol;
+            int outputCol;
             float[] Output = new float[5];
             ProductivityData.Cells[22, 20] = "Breeding fem. liveweight";
             ProductivityData.Cells[23, 20] = "Surplus fem. liveweight";
@@ -169,42 +169,42 @@ namespace Pry.UI.Module
             ProductivityData.Cells[31, 18] = "Total output* per animal-yr";
             ProductivityData.Cells[33, 18] = "Output* per unit feed intake";
             float BFL = 0, SFL = 0, ML = 0, Milk = 0, Fibre = 0, PowerM = 0, PowerF = 0, Manure = 0, DeadW = 0;
-            float FeedTotal, Output0, OutDM, WeightSum;
-            Output0 = 0; FeedTotal = 0; OutDM = 0; WeightSum = 0; DeadW = 0; Milk = 0; Fibre = 0; BFL = 0; SFL = 0; ML = 0; Manure = 0; PowerM = 0; PowerF = 0;
+            float FeedTotal, TotalOutput, ManureValuePerIntake, WeightSum;
+            TotalOutput = 0; FeedTotal = 0; ManureValuePerIntake = 0; WeightSum = 0; DeadW = 0; Milk = 0; Fibre = 0; BFL = 0; SFL = 0; ML = 0; Manure = 0; PowerM = 0; PowerF = 0;
             // OptLine is the regime-table row of the optimal regime; empty cells count as zero so
             // Convert does not throw.
-            Output0 = Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[CurrentModel.OptLine, 80]) == true ? "0" : Sheet11Data.Cells[CurrentModel.OptLine, 80]);
+            TotalOutput = Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[CurrentModel.OptLine, 80]) == true ? "0" : Sheet11Data.Cells[CurrentModel.OptLine, 80]);
             FeedTotal = Convert.ToSingle(String.IsNullOrEmpty(Sheet11Data.Cells[CurrentModel.OptLine, 81]) == true ? "0" : Sheet11Data.Cells[CurrentModel.OptLine, 81]);
             // Columns 55, 56 and 57 hold that regime's culling ages for breeding females, surplus
             // females and males.
-            A = Convert.ToInt32(String.IsNullOrEmpty(Sheet11Data.Cells[CurrentModel.OptLine, 55]) == true ? "0" : Sheet11Data.Cells[CurrentModel.OptLine, 55]);
-            B = Convert.ToInt32(String.IsNullOrEmpty(Sheet11Data.Cells[CurrentModel.OptLine, 56]) == true ? "0" : Sheet11Data.Cells[CurrentModel.OptLine, 56]);
-            C = Convert.ToInt32(String.IsNullOrEmpty(Sheet11Data.Cells[CurrentModel.OptLine, 57]) == true ? "0" : Sheet11Data.Cells[CurrentModel.OptLine, 57]);
+            cullAgeB = Convert.ToInt32(String.IsNullOrEmpty(Sheet11Data.Cells[CurrentModel.OptLine, 55]) == true ? "0" : Sheet11Data.Cells[CurrentModel.OptLine, 55]);
+            cullAgeS = Convert.ToInt32(String.IsNullOrEmpty(Sheet11Data.Cells[CurrentModel.OptLine, 56]) == true ? "0" : Sheet11Data.Cells[CurrentModel.OptLine, 56]);
+            cullAgeM = Convert.ToInt32(String.IsNullOrEmpty(Sheet11Data.Cells[CurrentModel.OptLine, 57]) == true ? "0" : Sheet11Data.Cells[CurrentModel.OptLine, 57]);
             //==============================
             for (i = 1; i <= 5; i++) //manure drymatter
             {
                 // When several outputs are named Manure, the last one found in rows 27 to 31 sets
-                // OutDM.
+                // ManureValuePerIntake.
                 if (VariableData.Cells[26 + i, 2].IndexOf("Manure") > -1)
                 {
-                    OutDM = Float(VariableData.Cells[26 + i, 6]) * Float(VariableData.Cells[26 + i, 8]) * CurrentModel.RV;
+                    ManureValuePerIntake = Float(VariableData.Cells[26 + i, 6]) * Float(VariableData.Cells[26 + i, 8]) * CurrentModel.RV;
                 }
             }
             // Manure scales with feed intake, not body weight, so it is left out of the WeightSum
             // division below.
-            Manure = FeedTotal * OutDM;
+            Manure = FeedTotal * ManureValuePerIntake;
             Milk = Float(Sheet11Data.Cells[CurrentModel.OptLine, 73]) * Float(Sheet11Data.Cells[CurrentModel.OptLine, 77]);
             for (ii = 1; ii <= 3; ii++) //body weight cohorts (weighted means)
             {
-                E = 73 + ii; //weighted weight
-                M = 76 + ii; //weighted frequency
-                WeightSum += Float(Sheet11Data.Cells[CurrentModel.OptLine, E]) * Float(Sheet11Data.Cells[CurrentModel.OptLine, M]);
+                lifeExpCol = 73 + ii; //weighted weight
+                cohortSizeCol = 76 + ii; //weighted frequency
+                WeightSum += Float(Sheet11Data.Cells[CurrentModel.OptLine, lifeExpCol]) * Float(Sheet11Data.Cells[CurrentModel.OptLine, cohortSizeCol]);
                 for (int i0 = 1; i0 <= 4; i0++)
                 {
                     // Each cohort's four outputs lie three columns apart: for cohort 2 they are
                     // columns 59, 62, 65 and 68.
-                    P = 57 + ii + (i0 - 1) * 3;
-                    Output[i0] = Float(Sheet11Data.Cells[CurrentModel.OptLine, P]) * Float(Sheet11Data.Cells[CurrentModel.OptLine, M]); //aggregated weighted sales
+                    outputCol = 57 + ii + (i0 - 1) * 3;
+                    Output[i0] = Float(Sheet11Data.Cells[CurrentModel.OptLine, outputCol]) * Float(Sheet11Data.Cells[CurrentModel.OptLine, cohortSizeCol]); //aggregated weighted sales
                 }
                 // Liveweight is kept per cohort, but deadweight, female power and fibre add up;
                 // power from cohort 3 is counted as male power.
@@ -245,13 +245,13 @@ namespace Pry.UI.Module
                 if (ProductivityData.Cells[Row, 20].IndexOf("Male P") > -1) ProductivityData.Cells[Row, 21] = Convert.ToString(PowerM);
                 if (ProductivityData.Cells[Row, 20].IndexOf("Fibre") > -1) ProductivityData.Cells[Row, 21] = Convert.ToString(Fibre);
             }
-            ProductivityData.Cells[31, 21] = Convert.ToString(Output0);
+            ProductivityData.Cells[31, 21] = Convert.ToString(TotalOutput);
             ProductivityData.Cells[32, 21] = Convert.ToString(FeedTotal);
             // Output per feed is left blank when no feed intake is recorded, matching the intake
             // warning in ClearPrySheet.
-            ProductivityData.Cells[33, 21] = (FeedTotal > 0) ? Convert.ToString(Division(Output0, FeedTotal)) : "";
+            ProductivityData.Cells[33, 21] = (FeedTotal > 0) ? Convert.ToString(Division(TotalOutput, FeedTotal)) : "";
             ProductivityData.Cells[20, 16] = "(breeding fem., surplus fem. & males being";
-            ProductivityData.Cells[21, 16] = $"culled at {A}, {B} and {C} {CurrentModel.TimeUnit.ToLower()}s, resp.)";
+            ProductivityData.Cells[21, 16] = $"culled at {cullAgeB}, {cullAgeS} and {cullAgeM} {CurrentModel.TimeUnit.ToLower()}s, resp.)";
             ProductivityData.Cells[21, 22] = (BFL + SFL + ML + DeadW + PowerF + PowerM + Fibre + Milk + Manure).ToString("0.000");
         }
         //==============================
