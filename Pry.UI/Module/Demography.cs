@@ -95,7 +95,7 @@ namespace Pry.UI.Module
         /// </summary>
         public void Offtake(int curRow, int curCol)
         {
-            float lotkapars, Lotka_Poten, Lotka_Actual, meant_f;
+            float lotkapars, Lotka_Poten, Lotka_Actual, lexB;
             int cullingage;
             int.TryParse(DemographyData.Cells[curRow, curCol], out cullingage);
             // A threshold whose growth cell holds "<0" has no life, fertility or offtake values,
@@ -114,35 +114,35 @@ namespace Pry.UI.Module
             lotkapars = Float(DemographyData.Cells[curRow + 2, curCol]) * CurrentModel.LitterSize / 2 - 1;
             float preg_rate = Float(Convert.ToString(0.5 / (1 + lotkapars)));
             float nonpreg_rate = Float(Convert.ToString(0.5 * lotkapars / (1 + lotkapars)));
-            float mortality_rate = 0.5F;
-            meant_f = Float(DemographyData.Cells[curRow + 1, curCol]);
+            float male_rate = 0.5F;
+            lexB = Float(DemographyData.Cells[curRow + 1, curCol]);
             Lotka_Actual = Float(DemographyData.Cells[curRow + 5, curCol]) / 100;
             float preg_offt = Lotka_Actual * preg_rate;
             for (int HerdCovNo = 0; HerdCovNo <= 5; HerdCovNo++)
             {
                 // An empty male-age label is treated as age 0.
-                int maleage = string.IsNullOrEmpty(DemographyData.Cells[26 + HerdCovNo, 2]) ? 0 : Convert.ToInt32(DemographyData.Cells[26 + HerdCovNo, 2]);
+                int surplusAge = string.IsNullOrEmpty(DemographyData.Cells[26 + HerdCovNo, 2]) ? 0 : Convert.ToInt32(DemographyData.Cells[26 + HerdCovNo, 2]);
 
-                float wt_younges = Convert.ToSingle(Sheet11Data.Cells[maleage + 2, 18]) * Convert.ToSingle(Sheet11Data.Cells[maleage + 2,17]);
-                float lexS = LexYrs("S", maleage);
+                float wt_younges = Convert.ToSingle(Sheet11Data.Cells[surplusAge + 2, 18]) * Convert.ToSingle(Sheet11Data.Cells[surplusAge + 2,17]);
+                float lexS = LexYrs("S", surplusAge);
 
                 float wt_nonpreg = wt_younges * nonpreg_rate;
                 for (int HerdCullNo = 0; HerdCullNo <= 5; HerdCullNo++)
                 {
                     // Female cull ages are the column headers in row 25, columns 3 to 8, which
                     // InitialiseDemySheet copies from VariableData.
-                    int femaleage = int.Parse(DemographyData.Cells[25, 3 + HerdCullNo]);
-                    float wt_adults = Convert.ToSingle(Sheet11Data.Cells[femaleage + 2, 3]) * Convert.ToSingle(Sheet11Data.Cells[femaleage + 2, 16]);
-                    float lexM = LexYrs("M", femaleage);
-                    float wt_surv = wt_adults * mortality_rate;
-                    Lotka_Poten = preg_rate * meant_f + nonpreg_rate * lexS + mortality_rate * lexM;
+                    int maleAge = int.Parse(DemographyData.Cells[25, 3 + HerdCullNo]);
+                    float wt_adults = Convert.ToSingle(Sheet11Data.Cells[maleAge + 2, 3]) * Convert.ToSingle(Sheet11Data.Cells[maleAge + 2, 16]);
+                    float lexM = LexYrs("M", maleAge);
+                    float wt_male = wt_adults * male_rate;
+                    Lotka_Poten = preg_rate * lexB + nonpreg_rate * lexS + male_rate * lexM;
 
                     // Stored as a percentage. The two columns after it give the non-pregnant share
                     // and the survivor share as percentages of this total.
-                    float total = (preg_offt + wt_nonpreg + wt_surv) / Lotka_Poten;
+                    float total = (preg_offt + wt_nonpreg + wt_male) / Lotka_Poten;
                     DemographyData.Cells[16 + HerdCovNo, 3 + HerdCullNo] = Convert.ToString(total * 100);
                     DemographyData.Cells[16 + HerdCovNo, 10 + HerdCullNo] = Convert.ToString(wt_nonpreg / Lotka_Poten / total * 100);
-                    DemographyData.Cells[16 + HerdCovNo, 17 + HerdCullNo] = Convert.ToString(wt_surv / Lotka_Poten / total * 100);
+                    DemographyData.Cells[16 + HerdCovNo, 17 + HerdCullNo] = Convert.ToString(wt_male / Lotka_Poten / total * 100);
                 }
             }
             Herdstructure(curRow, curCol);
@@ -150,13 +150,13 @@ namespace Pry.UI.Module
         public void Herdstructure(int curRow, int curCol)
         {
             CurrentModel.SetPublicParameters();
-            float lotkapars, preg_rate, nonpreg_rate, mortality_rate;
+            float lotkapars, preg_rate, nonpreg_rate, male_rate;
             int cullingage;
             int.TryParse(DemographyData.Cells[curRow, curCol], out cullingage);
             lotkapars = float.Parse(DemographyData.Cells[curRow + 2, curCol]) * CurrentModel.LitterSize / 2 - 1;
             preg_rate = float.Parse(Convert.ToString(0.5 / (1 + lotkapars)));
             nonpreg_rate = float.Parse(Convert.ToString(0.5 * lotkapars / (1 + lotkapars)));
-            mortality_rate = 0.5F;
+            male_rate = 0.5F;
             float wt_prob = 0;
             int Ma;
             for (Ma = 2; Ma <= cullingage + 2; Ma++)
@@ -165,33 +165,33 @@ namespace Pry.UI.Module
             }
             for (int HerdCovNo = 0; HerdCovNo <= 5; HerdCovNo++)
             {
-                int maleage = string.IsNullOrEmpty(DemographyData.Cells[26 + HerdCovNo, 2]) ? 0 : Convert.ToInt32(DemographyData.Cells[26 + HerdCovNo, 2]);
+                int surplusAge = string.IsNullOrEmpty(DemographyData.Cells[26 + HerdCovNo, 2]) ? 0 : Convert.ToInt32(DemographyData.Cells[26 + HerdCovNo, 2]);
 
                 float wt_tempsy = 0;
-                for (Ma = 2; Ma <= maleage + 2; Ma++)
+                for (Ma = 2; Ma <= surplusAge + 2; Ma++)
                 {
                     wt_tempsy += Convert.ToSingle(Sheet11Data.Cells[Ma, 18]);
                 }
                 for (int HerdCullNo = 3; HerdCullNo <= 8; HerdCullNo++)
                 {
-                    int femaleage = int.Parse(DemographyData.Cells[25, HerdCullNo]);
+                    int maleAge = int.Parse(DemographyData.Cells[25, HerdCullNo]);
                     float wt_adult = 0;
-                    for (Ma = 2; Ma <= femaleage + 2; Ma++)
+                    for (Ma = 2; Ma <= maleAge + 2; Ma++)
                     {
                         wt_adult += Convert.ToSingle(Sheet11Data.Cells[Ma, 3]);
                     }
-                    float LKTotal = preg_rate * wt_prob + nonpreg_rate * wt_tempsy + mortality_rate * wt_adult;
+                    float LKTotal = preg_rate * wt_prob + nonpreg_rate * wt_tempsy + male_rate * wt_adult;
 
-                    float pregate, noneprt, survived;
+                    float preg_share, nonpreg_share, male_share;
                     // The total is divided by 100 first, so the three shares for a cell add up to
                     // 100.
                     LKTotal = LKTotal / 100;
-                    pregate = preg_rate * wt_prob / LKTotal;
-                    noneprt = nonpreg_rate * wt_tempsy / LKTotal;
-                    survived = mortality_rate * wt_adult / LKTotal;
-                    DemographyData.Cells[26 + HerdCovNo, HerdCullNo] = Convert.ToString(pregate);
-                    DemographyData.Cells[26 + HerdCovNo, 7 + HerdCullNo] = Convert.ToString(noneprt);
-                    DemographyData.Cells[26 + HerdCovNo, 14 + HerdCullNo] = Convert.ToString(survived);
+                    preg_share = preg_rate * wt_prob / LKTotal;
+                    nonpreg_share = nonpreg_rate * wt_tempsy / LKTotal;
+                    male_share = male_rate * wt_adult / LKTotal;
+                    DemographyData.Cells[26 + HerdCovNo, HerdCullNo] = Convert.ToString(preg_share);
+                    DemographyData.Cells[26 + HerdCovNo, 7 + HerdCullNo] = Convert.ToString(nonpreg_share);
+                    DemographyData.Cells[26 + HerdCovNo, 14 + HerdCullNo] = Convert.ToString(male_share);
                 }
             }
         }
@@ -288,15 +288,15 @@ namespace Pry.UI.Module
         public float TryLotka(int MaxTU, double Factor)
         {
             int x;
-            float y;
-            double v;
+            float prob;
+            double parturitionStep;
             double p_prob = 0;
             for (x = 2; x <= MaxTU + 2; x++)
             {
-                y = Convert.ToSingle(Sheet11Data.Cells[x, 18]) * Convert.ToSingle(Sheet11Data.Cells[x, 17]) * Convert.ToSingle(Sheet11Data.Cells[x, 21]);
-                v = (string.IsNullOrEmpty(Sheet11Data.Cells[x + 1, 23]) ? 0 : Convert.ToDouble(Sheet11Data.Cells[x + 1, 23])) -
+                prob = Convert.ToSingle(Sheet11Data.Cells[x, 18]) * Convert.ToSingle(Sheet11Data.Cells[x, 17]) * Convert.ToSingle(Sheet11Data.Cells[x, 21]);
+                parturitionStep = (string.IsNullOrEmpty(Sheet11Data.Cells[x + 1, 23]) ? 0 : Convert.ToDouble(Sheet11Data.Cells[x + 1, 23])) -
                     (string.IsNullOrEmpty(Sheet11Data.Cells[x, 23]) ? 0 : Convert.ToDouble(Sheet11Data.Cells[x, 23]));
-                p_prob = p_prob + y * v * Math.Pow(1 / Factor, (double)(x - 1));
+                p_prob = p_prob + prob * parturitionStep * Math.Pow(1 / Factor, (double)(x - 1));
             }
             float LKTotal = CurrentModel.LitterSize / 2f * Convert.ToSingle(p_prob);
 
@@ -308,11 +308,11 @@ namespace Pry.UI.Module
         /// </summary>
         public float PotHerdGrowthRate(int MaxTU, int TUperYr, float LexPars, float LexYrs)
         {
-            double LKTotal, Lotka_Growth;
-            float FIrst_val, yval, LotkaGrowth, condy, slope, mult, tempy;
-            float yy1 = 0.0f;
-            float yy2 = 0.0001f;
-            float xx = 0.0001f;
+            double factor, prevFactor;
+            float FIrst_val, yval, prevYval, condy, slope, mult, tempy;
+            float firstYval = 0.0f;
+            float stepSize = 0.0001f;
+            float tolerance = 0.0001f;
             float adj = 0.0001f;
             int j;
 
@@ -321,26 +321,26 @@ namespace Pry.UI.Module
             // 1.008 per unit.
             double reciprocal = (LexPars * CurrentModel.LitterSize / 2 - 1) / LexYrs + 1;
             FIrst_val = System.Convert.ToSingle(Math.Pow(reciprocal, (1 / System.Convert.ToDouble(TUperYr))));
-            LKTotal = FIrst_val;
+            factor = FIrst_val;
             yval = 0f;
 
             for (j = 0; j <= 50; j++)
             {
                 // The step direction is set by whether the first Lotka value lay above 1.
-                condy = yy1 > 1 ? yy2 : -yy2;
-                Lotka_Growth = LKTotal;
-                LotkaGrowth = yval;
+                condy = firstYval > 1 ? stepSize : -stepSize;
+                prevFactor = factor;
+                prevYval = yval;
                 // The step grows with j, adding j × condy to the yearly factor before it is
                 // converted back to a per-unit factor.
-                LKTotal = Math.Pow(Math.Pow(Lotka_Growth, TUperYr) + j * condy, 1 / Convert.ToDouble(CurrentModel.NbTUinYr));
-                yval = TryLotka(MaxTU, LKTotal);
+                factor = Math.Pow(Math.Pow(prevFactor, TUperYr) + j * condy, 1 / Convert.ToDouble(CurrentModel.NbTUinYr));
+                yval = TryLotka(MaxTU, factor);
                 if (j == 0)
                 {
-                    yy1 = yval;
+                    firstYval = yval;
                 }
                 else
                 {
-                    slope = (yval - LotkaGrowth) / (LotkaGrowth - 1);
+                    slope = (yval - prevYval) / (prevYval - 1);
                     if (slope == 0)
                     {
                         break;
@@ -350,12 +350,12 @@ namespace Pry.UI.Module
                     if (slope < 0.05)
                     {
                         adj = float.Parse(Convert.ToString(0.05 / slope));
-                        yy2 = yy2 * adj;
+                        stepSize = stepSize * adj;
                     }
                 }
                 tempy = yval - 1;
                 float test = Math.Abs(tempy);
-                if (test < xx)
+                if (test < tolerance)
                 {
                     break;
                 }
@@ -364,15 +364,15 @@ namespace Pry.UI.Module
                 // where yval equals 1.
                 if (((j > 0) && (tempy / condy) < 0.0f))
                 {
-                    mult = (1.0f - LotkaGrowth) / (yval - LotkaGrowth);
-                    LKTotal = Lotka_Growth + mult * (LKTotal - Lotka_Growth);
+                    mult = (1.0f - prevYval) / (yval - prevYval);
+                    factor = prevFactor + mult * (factor - prevFactor);
                 }
             }
             // j reaches 51 only when no break occurred, so j <= 50 means the loop converged or
             // stalled.
             if (j <= 50)
             {
-                return Convert.ToSingle((Math.Pow(LKTotal, Convert.ToDouble(TUperYr)) - 1) * 100);
+                return Convert.ToSingle((Math.Pow(factor, Convert.ToDouble(TUperYr)) - 1) * 100);
             }
             else
             {
