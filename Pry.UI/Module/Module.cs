@@ -342,21 +342,21 @@ namespace Pry.UI.Module
             // slot number is passed on.
             for (int i = 1; i <= 5; i++)
             {
-                string cv2 = _currentVariables.Cells[(26 + i), 2];
-                if (!string.IsNullOrEmpty(cv2))
+                string yieldName = _currentVariables.Cells[(26 + i), 2];
+                if (!string.IsNullOrEmpty(yieldName))
                 {
                     // The first three characters of the label pick the yield method. Labels
                     // shorter than three characters make Substring throw, and unknown prefixes are
                     // ignored.
-                    if ((cv2.Substring(0, 3).Equals("Mil") || (cv2.Substring(0, 3).Equals("Egg"))))
+                    if ((yieldName.Substring(0, 3).Equals("Mil") || (yieldName.Substring(0, 3).Equals("Egg"))))
                     {
                         ModelNBWyiels.YieldPerParturition(i);
                     }
-                    if (cv2.Substring(0, 3).Equals("Fib"))
+                    if (yieldName.Substring(0, 3).Equals("Fib"))
                     {
                         ModelNBWyiels.YieldPerMBW(i);
                     }
-                    if ((cv2.Substring(0, 3).Equals("Mal")) || (cv2.Substring(0, 3).Equals("Fem")))
+                    if ((yieldName.Substring(0, 3).Equals("Mal")) || (yieldName.Substring(0, 3).Equals("Fem")))
                     {
                         ModelNBWyiels.YieldPerSexAndTU(i);
                     }
@@ -403,21 +403,21 @@ namespace Pry.UI.Module
             // Row 23 of the variables sheet holds breakpoint ages in columns 22 to
             // 21+NbOfVarSheetCols, and the last one is the oldest age filled. Convert.ToInt32
             // throws FormatException on blank text.
-            int lastUsedColumn = Convert.ToInt32(_currentVariables.Cells[23, (21 + NbOfVarSheetCols)]);
-            int lastAge = Convert.ToInt32(lastUsedColumn + 2);
+            int lastBreakpointAge = Convert.ToInt32(_currentVariables.Cells[23, (21 + NbOfVarSheetCols)]);
+            int lastRow = Convert.ToInt32(lastBreakpointAge + 2);
             Sheet11Data.Cells[1, (ModelColumn)] = Label;
             // Row 2 is age 0 and takes the first period value unchanged. Every later row is built
             // from it.
             Sheet11Data.Cells[2, (ModelColumn)] = _currentVariables.Cells[VarSheetLine, 22];
 
-            for (int age = (3); age <= lastAge; age++)
+            for (int row = (3); row <= lastRow; row++)
             {
                 for (int periodStart = 23; periodStart <= (21 + NbOfVarSheetCols); periodStart++)
                 {
                     fromAge = Convert.ToInt32(_currentVariables.Cells[23, periodStart - 1]);
                     toAge = Convert.ToInt32(_currentVariables.Cells[23, periodStart]);
                     // Periods are half-open, (fromAge, toAge], and the first matching period wins.
-                    if (((age - 2) > fromAge) && ((age - (2)) <= toAge))
+                    if (((row - 2) > fromAge) && ((row - (2)) <= toAge))
                     {
                         float value1 = Convert.ToSingle(_currentVariables.Cells[VarSheetLine, periodStart - 1]);
                         float value2 = Convert.ToSingle(_currentVariables.Cells[VarSheetLine, periodStart]);
@@ -425,11 +425,11 @@ namespace Pry.UI.Module
                         // This is the linear step per age within the period. Example: breakpoints
                         // 0 and 4 with values 10 and 18 give a step of 2, so ages 1 to 4 get 12,
                         // 14, 16, 18.
-                        float di = Division((value2 - value1), nbats);
+                        float step = Division((value2 - value1), nbats);
 
                         // The step is added to the row above, so each age depends on the previous
                         // one. Ages after the last breakpoint are not written.
-                        Sheet11Data.Cells[age, (ModelColumn)] = Convert.ToString(Convert.ToDouble(Sheet11Data.Cells[age - 1, (ModelColumn)]) + di);
+                        Sheet11Data.Cells[row, (ModelColumn)] = Convert.ToString(Convert.ToDouble(Sheet11Data.Cells[row - 1, (ModelColumn)]) + step);
                         break;
                     }
 
@@ -446,7 +446,7 @@ namespace Pry.UI.Module
             for (int line = 0; line < 500; line++)
                 Sheet11Data.Cells[line, cols] = string.Empty;
 
-            int defval = Sex.Equals("Female") ? 6 : 10;
+            int varRow = Sex.Equals("Female") ? 6 : 10;
             Sheet11Data.Cells[1, (cols)] = Sex + "Survival";
             Sheet11Data.Cells[2, (cols)] = "1";
 
@@ -454,24 +454,24 @@ namespace Pry.UI.Module
             {
                 // A blank or "0" from-age cell ends the period list. There are at most 11
                 // periods, in columns 4 to 14.
-                if (string.IsNullOrEmpty(_currentVariables.Cells[defval, line + 3]) || _currentVariables.Cells[defval, line + 3].Equals("0"))
+                if (string.IsNullOrEmpty(_currentVariables.Cells[varRow, line + 3]) || _currentVariables.Cells[varRow, line + 3].Equals("0"))
                     return;
 
-                int defline = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[defval, line + 3]) ? "0" : _currentVariables.Cells[defval, line + 3]);
-                int defrow2 = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[defval + 1, line + 3]) ? "0" : _currentVariables.Cells[defval + 1, line + 3]);
-                int val_ = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[defval + 2, line + 3]) ? "0" : _currentVariables.Cells[defval + 2, line + 3]);
+                int fromAge = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[varRow, line + 3]) ? "0" : _currentVariables.Cells[varRow, line + 3]);
+                int toAge = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[varRow + 1, line + 3]) ? "0" : _currentVariables.Cells[varRow + 1, line + 3]);
+                int percentLost = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[varRow + 2, line + 3]) ? "0" : _currentVariables.Cells[varRow + 2, line + 3]);
 
                 float z = 0;
                 float z2 = 0;
-                z = Division((100 - Convert.ToSingle(val_)), 100);
-                z2 = Division(1, Convert.ToSingle(defrow2) - Convert.ToSingle(defline) + 1);
+                z = Division((100 - Convert.ToSingle(percentLost)), 100);
+                z2 = Division(1, Convert.ToSingle(toAge) - Convert.ToSingle(fromAge) + 1);
 
                 // Per-age survival factor z3 = z^(1/n), where z is the fraction surviving the
                 // whole period and n the number of ages in it, so n ages compounded give back z.
                 // Example: 19% lost over ages 1 to 2 gives z = 0.81, n = 2, z3 = 0.9.
                 float z3 = Float(Convert.ToString(Math.Pow(z, z2)));
 
-                for (int row = defline; row <= defrow2; row++)
+                for (int row = fromAge; row <= toAge; row++)
                 {
                     // Each age row is the row above times z3, so rows are filled in ascending age
                     // order.
@@ -484,7 +484,7 @@ namespace Pry.UI.Module
         {
             int col;
             int row;
-            int result = 0;
+            int cullRate = 0;
             col = 4;
             row = 14;
             SetPublicParameters();
@@ -501,19 +501,19 @@ namespace Pry.UI.Module
                     {
                         break;
                     }
-                    int col2 = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[row, line]) ? "0" : _currentVariables.Cells[row, line]);
-                    int row3 = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[row + 1, line]) ? "0" : _currentVariables.Cells[row + 1, line]);
-                    result = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[row + 2, line]) ? "0" : _currentVariables.Cells[row + 2, line]);
+                    int fromAge = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[row, line]) ? "0" : _currentVariables.Cells[row, line]);
+                    int toAge = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[row + 1, line]) ? "0" : _currentVariables.Cells[row + 1, line]);
+                    cullRate = Convert.ToInt32(string.IsNullOrEmpty(_currentVariables.Cells[row + 2, line]) ? "0" : _currentVariables.Cells[row + 2, line]);
 
-                    for (int line2 = col2; line2 <= row3; line2++)
+                    for (int line2 = fromAge; line2 <= toAge; line2++)
                     {
                         // Each period writes 100 minus its culling percentage to rows from+1 to
                         // to+1.
-                        Sheet11Data.Cells[line2 + 1, col] = Convert.ToString(100 - result);
+                        Sheet11Data.Cells[line2 + 1, col] = Convert.ToString(100 - cullRate);
                     }
                 }
                 // The last age row takes the last period's value, or 100 when no period was read.
-                Sheet11Data.Cells[LifeSpan + 2, col] = Convert.ToString(100 - result);
+                Sheet11Data.Cells[LifeSpan + 2, col] = Convert.ToString(100 - cullRate);
             }
         }
 
@@ -522,10 +522,10 @@ namespace Pry.UI.Module
             int i;
             string label = null;
             int cordY = 0;
-            int cordY2;
-            int cordY3;
-            int line = 0;
-            int column;
+            int classWidth;
+            int firstClassMean;
+            int traitCol = 0;
+            int lastClassMean;
             int column2;
             float jump = 0;
             // The traits come from variables rows 17, 20 and 23 and are written to model columns
@@ -536,43 +536,43 @@ namespace Pry.UI.Module
                 {
                     case 1:
                         cordY = 17;
-                        line = 5;
+                        traitCol = 5;
                         label = "Age at 1st parturition (frequency %)";
                         break;
                     case 2:
                         cordY = 20;
-                        line = 6;
+                        traitCol = 6;
                         label = "Parturition interval (frequency %)";
                         break;
                     case 3:
                         cordY = 23;
-                        line = 7;
+                        traitCol = 7;
                         label = "Litter size (frequency %)";
                         break;
                 }
                 float result;
                 int beginning;
                 int ending;
-                for (int col=0; col < 500;col++ )
+                for (int row=0; row < 500;row++ )
                 {
-                    Sheet11Data.Cells[col, line] = string.Empty;
+                    Sheet11Data.Cells[row, traitCol] = string.Empty;
                 }
               
                 // The count in column 14 of the definition row divides every frequency step below.
-                cordY2 = Convert.ToInt32(_currentVariables.Cells[(cordY),14]);
+                classWidth = Convert.ToInt32(_currentVariables.Cells[(cordY),14]);
                 // beginning is the first column from 4 to 14 holding a positive integer frequency.
                 // ending is the last column of the unbroken run of non-blank, non-"0" cells from
                 // there.
                 beginning = FirstUsedCellPosition(2, "R", cordY + 2, 4, 14);
                 ending = LastUsedCellPosition1(2, "R", cordY + 2, beginning, 14);
-                cordY3 = Convert.ToInt32(_currentVariables.Cells[(cordY + 1), beginning]);
-                column = Convert.ToInt32(_currentVariables.Cells[(cordY + 1), ending]);
-                Sheet11Data.Cells[1, line] = label;
+                firstClassMean = Convert.ToInt32(_currentVariables.Cells[(cordY + 1), beginning]);
+                lastClassMean = Convert.ToInt32(_currentVariables.Cells[(cordY + 1), ending]);
+                Sheet11Data.Cells[1, traitCol] = label;
                 // The first frequency goes in the row of the age at beginning, which is that age
                 // plus 2.
-                Sheet11Data.Cells[(cordY3 + 2), line] = VariableData.Cells[(cordY + 2), beginning];
+                Sheet11Data.Cells[(firstClassMean + 2), traitCol] = VariableData.Cells[(cordY + 2), beginning];
 
-                for (int line2 = cordY3 + 1; line2 <= column; line2++)
+                for (int line2 = firstClassMean + 1; line2 <= lastClassMean; line2++)
                 {
                     for (column2 = beginning; column2 <= ending; column2++)
                     {
@@ -581,23 +581,23 @@ namespace Pry.UI.Module
                             // The inner loop does not break, so the last breakpoint whose age is
                             // below line2 sets the step. The step is the frequency difference to
                             // the next breakpoint.
-                            jump = Division((Float(VariableData.Cells[(cordY + 2), column2 + 1]) - Float(VariableData.Cells[(cordY + 2), column2])), cordY2);
+                            jump = Division((Float(VariableData.Cells[(cordY + 2), column2 + 1]) - Float(VariableData.Cells[(cordY + 2), column2])), classWidth);
                         }
                     }
-                    Sheet11Data.Cells[line2 + 2, line] = Convert.ToString((Float(Sheet11Data.Cells[(line2 + 1), line]) + jump));
+                    Sheet11Data.Cells[line2 + 2, traitCol] = Convert.ToString((Float(Sheet11Data.Cells[(line2 + 1), traitCol]) + jump));
                 }
 
                 result = 0;
-                for (column2 = (cordY3 + 2); column2 <= column + 2; column2++)
+                for (column2 = (firstClassMean + 2); column2 <= lastClassMean + 2; column2++)
                 {
-                    result = result + Convert.ToSingle(Sheet11Data.Cells[column2, line]);
+                    result = result + Convert.ToSingle(Sheet11Data.Cells[column2, traitCol]);
                 }
 
-                for (column2 = (cordY3 + 2); column2 <= (column + 2); column2++)
+                for (column2 = (firstClassMean + 2); column2 <= (lastClassMean + 2); column2++)
                 {
                     // Rescales so the trait column sums to 100. Example: raw 1, 2, 1 become 25,
                     // 50, 25. A zero sum makes every row 0 through Division.
-                    Sheet11Data.Cells[column2, line] = Convert.ToString(Division(Float(Sheet11Data.Cells[column2, line]), (result)) * 100);
+                    Sheet11Data.Cells[column2, traitCol] = Convert.ToString(Division(Float(Sheet11Data.Cells[column2, traitCol]), (result)) * 100);
                 }
             }
         }
