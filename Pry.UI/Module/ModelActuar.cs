@@ -100,51 +100,51 @@ namespace Pry.UI.Module
 			// column 17. For example, values 0.9 and 0.8 give 1, 0.9, 0.72.
 			for (int i = 3; i <= CurrentModel.LifeSpan + 2; i++)
 			{
-				double currentRowItem = double.Parse(Sheet11Data.Cells[i - 1, actuarialTableColumnQ]);
+				double previousSurvival = double.Parse(Sheet11Data.Cells[i - 1, actuarialTableColumnQ]);
 				double previousROwItem = double.Parse(Sheet11Data.Cells[i-1, actuarialTableColumnQ-1]);
-				Sheet11Data.Cells[i, actuarialTableColumnQ] = Convert.ToString(currentRowItem * previousROwItem);
+				Sheet11Data.Cells[i, actuarialTableColumnQ] = Convert.ToString(previousSurvival * previousROwItem);
 			}
 		}
 
 		public void Actuar_R()//Actuarial Table Column R: Parturition
 		{
-			int excelrow;
-			int LastCalvingAge, rowValue;
-			int TheKeys = 0;
-			excelrow = 19;
+			int excelcol;
+			int firstCountRow, rowValue;
+			int partCount = 0;
+			excelcol = 19;
 			if (!CurrentModel.Okayed)
 			{
 				ActivateSheet(SheetNames.sheet2);
 				return;
 			}
 			// Column 19 is the count of calvings so far; rows 2 to VariableData[18,4]+1 hold 0.
-			int differenceBetweenfirstandLastAndResult = Convert.ToInt32(VariableData.Cells[18, 4]) - 1;
-			int newValue = Convert.ToInt32(VariableData.Cells[17, 14]);
+			int lastAgeWithoutCalving = Convert.ToInt32(VariableData.Cells[18, 4]) - 1;
+			int classWidthFlag = Convert.ToInt32(VariableData.Cells[17, 14]);
 			// Any non-zero flag becomes 1, which moves each expected calving age back by half an
 			// interval.
-			if (newValue != 0)
+			if (classWidthFlag != 0)
 			{
-				newValue = 1;
+				classWidthFlag = 1;
 			}
-			for (rowValue = 2; rowValue <= differenceBetweenfirstandLastAndResult + 2; rowValue++)
+			for (rowValue = 2; rowValue <= lastAgeWithoutCalving + 2; rowValue++)
 			{
-				Sheet11Data.Cells[rowValue, 19] = Convert.ToString(TheKeys);
+				Sheet11Data.Cells[rowValue, 19] = Convert.ToString(partCount);
 			}
-			LastCalvingAge = rowValue;
-			TheKeys = TheKeys + 1;
-			rowValue = LastCalvingAge;
-			for (rowValue = LastCalvingAge; rowValue <= CurrentModel.LifeSpan + 2; rowValue++)
+			firstCountRow = rowValue;
+			partCount = partCount + 1;
+			rowValue = firstCountRow;
+			for (rowValue = firstCountRow; rowValue <= CurrentModel.LifeSpan + 2; rowValue++)
 			{
 				// The count rises when column 1 equals the rounded expected age. For example,
 				// first parturition 3, interval 1.5 and flag 1 give 3 + 1.5 - 0.75 = 3.75, which
 				// rounds to 4.
-				double ageatValue = CurrentModel.AgeAtFirstParturition + TheKeys * CurrentModel.ParturitionInterval - newValue * Division(CurrentModel.ParturitionInterval , 2);
+				double ageatValue = CurrentModel.AgeAtFirstParturition + partCount * CurrentModel.ParturitionInterval - classWidthFlag * Division(CurrentModel.ParturitionInterval , 2);
 				ageatValue = Math.Round(ageatValue);
 				if (Sheet11Data.Cells[rowValue, 1].Equals(Convert.ToString(ageatValue)))
 				{
-					TheKeys = TheKeys + 1;
+					partCount = partCount + 1;
 				}
-				Sheet11Data.Cells[rowValue, excelrow] = Convert.ToString(TheKeys);
+				Sheet11Data.Cells[rowValue, excelcol] = Convert.ToString(partCount);
 
 			}
 		}
@@ -154,10 +154,10 @@ namespace Pry.UI.Module
 		/// </summary>
 		public void Actuar_S()//Actuarial Table Column S: Sex Ratio
 		{
-			int excelrow, i, fromAge, toAge, rowValue;
-			int TheKeys = 0;
-			excelrow = 20;
-			int n = 14;
+			int excelcol, i, fromAge, toAge, rowValue;
+			int ratePercent = 0;
+			excelcol = 20;
+			int bandRow = 14;
 			if (!CurrentModel.Okayed)
 			{
 				ActivateSheet(SheetNames.sheet2);
@@ -165,19 +165,19 @@ namespace Pry.UI.Module
 			}
 			for (i = 4; i <= 14; i++)
 			{
-				if (string.IsNullOrEmpty(VariableData.Cells[n, i]) || VariableData.Cells[n, i].Equals("0")) break;
-				fromAge = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[n, i]) ? "0" : VariableData.Cells[n, i]);
-				toAge = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[n + 1, i]) ? "0" : VariableData.Cells[n + 1, i]);
-				TheKeys = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[n + 2, i]) ? "0" : VariableData.Cells[n + 2, i]);
+				if (string.IsNullOrEmpty(VariableData.Cells[bandRow, i]) || VariableData.Cells[bandRow, i].Equals("0")) break;
+				fromAge = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[bandRow, i]) ? "0" : VariableData.Cells[bandRow, i]);
+				toAge = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[bandRow + 1, i]) ? "0" : VariableData.Cells[bandRow + 1, i]);
+				ratePercent = Convert.ToInt32(string.IsNullOrEmpty(VariableData.Cells[bandRow + 2, i]) ? "0" : VariableData.Cells[bandRow + 2, i]);
 
 				for (rowValue = fromAge; rowValue <= toAge; rowValue++)
 				{
-					Sheet11Data.Cells[rowValue + 1, excelrow] = Convert.ToString(Division((100 - Convert.ToSingle(TheKeys)), 100));
+					Sheet11Data.Cells[rowValue + 1, excelcol] = Convert.ToString(Division((100 - Convert.ToSingle(ratePercent)), 100));
 				}
 			}
 
 			// The last row takes the ratio of the last band read, or 0 when no band was read.
-			Sheet11Data.Cells[CurrentModel.LifeSpan + 2, excelrow] = Convert.ToString(Division((100 - Convert.ToSingle(TheKeys)), 100));
+			Sheet11Data.Cells[CurrentModel.LifeSpan + 2, excelcol] = Convert.ToString(Division((100 - Convert.ToSingle(ratePercent)), 100));
 		}
 
 		public void Actuar_T()//Actuarial Table Column T: Calving Interval (Assumption that the minimum calving interval allowed is calving age)
@@ -191,25 +191,25 @@ namespace Pry.UI.Module
 			}
 			// Key is a row index into columns 20 and 21, never below VariableData[18,4]+2 except
 			// when the count is 1, where it points to row 2.
-			int i; var z = Convert.ToInt32(VariableData.Cells[18, 4]) + 2;
+			int i; var firstClassRow = Convert.ToInt32(VariableData.Cells[18, 4]) + 2;
 			for (i = 2; i <= CurrentModel.LifeSpan + 2; i++)
 			{
-				int y = Convert.ToInt32(Sheet11Data.Cells[i, 19]);
+				int partCount = Convert.ToInt32(Sheet11Data.Cells[i, 19]);
 				if (i - CurrentModel.ParturitionInterval > Key)
 				{
 					Key = i - Convert.ToInt32(CurrentModel.ParturitionInterval);
 				}
-				if (Key < z)
+				if (Key < firstClassRow)
 				{
-					Key = z;
+					Key = firstClassRow;
 				}
-				if (y == 1)
+				if (partCount == 1)
 					Key = 2;
 				Float3 = Float(Sheet11Data.Cells[Key, 20]);
 				Float1 = Float(Sheet11Data.Cells[Key, 21]);
 				Float2 = Float1 * Float3;
 				// Rows with no calving yet always get 1.
-				if (y == 0)
+				if (partCount == 0)
 					Float2 = 1;
 				Sheet11Data.Cells[i, 21] = Convert.ToString(Float2);
 				// When the calving count changes, Key is moved back one parturition interval from
@@ -227,21 +227,21 @@ namespace Pry.UI.Module
 		public void Actuar_U()//Actuarial Table Column U: Age Specifuc Multiple Calving Ratio
 		{
 			int excelpro = CurrentModel.FirstUsedCellPosition(2, "R", 22, 4, 14);
-			int excelrow = CurrentModel.LastUsedCellPosition1(2, "R", 22, excelpro, 14);
-			bool n;
+			int lastUsedCol = CurrentModel.LastUsedCellPosition1(2, "R", 22, excelpro, 14);
+			bool multipleCalving;
 			float Result;
 			// Multiple calving applies only when VariableData[20,14] is not "0" and the first and
 			// last used positions differ.
-			string condition = (!VariableData.Cells[20, 14].Equals("0") && !(excelpro == excelrow)).ToString();
+			string condition = (!VariableData.Cells[20, 14].Equals("0") && !(excelpro == lastUsedCol)).ToString();
 			if (!Convert.ToBoolean(condition))
-				n = false;
+				multipleCalving = false;
 			else
-				n = true;
+				multipleCalving = true;
 
 
 			Sheet11Data.Cells[2, 22] = "1";
 			Result = 1;			
-			switch (Convert.ToInt32(n))
+			switch (Convert.ToInt32(multipleCalving))
 			{
 				case 1:
 					// Holds the column 21 value from the row before each change in the calving
@@ -272,17 +272,17 @@ namespace Pry.UI.Module
 		public void Actuar_V()//Actuarial Table Column V: Male Bovine
 		{
 			int excelpro = CurrentModel.FirstUsedCellPosition(2, "R", 22, 4, 14);
-			int excelrow = CurrentModel.LastUsedCellPosition1(2, "R", 22, excelpro, 14);
+			int lastUsedCol = CurrentModel.LastUsedCellPosition1(2, "R", 22, excelpro, 14);
 			int fromAge,  toAge  ;
-			bool n ;
+			bool multipleCalving ;
 			double value1 ,  value2;
-			string condition = (!VariableData.Cells[20, 14].Equals("0") && !(excelpro == excelrow)).ToString();
+			string condition = (!VariableData.Cells[20, 14].Equals("0") && !(excelpro == lastUsedCol)).ToString();
 			if (!Convert.ToBoolean(condition))
-				n = false;
+				multipleCalving = false;
 			else
-				n = true;
+				multipleCalving = true;
 
-			switch (Convert.ToInt32(n))
+			switch (Convert.ToInt32(multipleCalving))
 			{
 				case 1:
 					excelpro = CurrentModel.FirstUsedCellPosition(2, "R", 19, 4, 14);
