@@ -89,11 +89,11 @@ namespace Pry.UI.Module
         {
             GameData.Cells[3, 16] = "28";
             GameData.Cells[4, 16] = "72";
-            int Cs = 0;
-            int Fd = 0;
-            int.TryParse(GameData.Cells[3, 16], out Cs);
-            int.TryParse(GameData.Cells[4, 16], out Fd);
-            GameData.Cells[5, 16] = Convert.ToString(Cs + Fd);
+            int cash = 0;
+            int stock = 0;
+            int.TryParse(GameData.Cells[3, 16], out cash);
+            int.TryParse(GameData.Cells[4, 16], out stock);
+            GameData.Cells[5, 16] = Convert.ToString(cash + stock);
             // Four females are placed on row 12, which is age 3 in Fate's age = row - 9, so they
             // become breeding age after one move.
             GameData.Cells[12, 5] = "F"; GameData.Cells[12, 6] = "F"; GameData.Cells[12, 7] = "F"; GameData.Cells[12, 8] = "F";
@@ -247,7 +247,7 @@ namespace Pry.UI.Module
             CSH = CASH() - Cost;
             GameData.Cells[3, 16] = Convert.ToString(CSH);
             // If the row is full, the last column is returned and its animal is overwritten.
-            colPosition = getLastBlankColumn(row);
+            colPosition = getFirstBlankColumn(row);
             GameData.Cells[row, colPosition] = Sex;
             // The bought animal gets the already-moved colour, so it cannot be moved again this
             // year.
@@ -280,8 +280,8 @@ namespace Pry.UI.Module
 
         public void CastDice(int row, int col)
         {
-            int Header = 0;
-            int Footer = 0;
+            int Die1 = 0;
+            int Die2 = 0;
             int Sum = 0;
             string Choice = string.Empty;
             // A new Random per call is seeded from the clock, so very fast repeated calls can
@@ -294,11 +294,11 @@ namespace Pry.UI.Module
             }
             else
             {
-                Header = r.Next(1, 7);
-                Footer = r.Next(1, 7);
-                Sum = Header + Footer;
-                GameData.Cells[7, 6] = Convert.ToString(Header);
-                GameData.Cells[7, 7] = Convert.ToString(Footer);
+                Die1 = r.Next(1, 7);
+                Die2 = r.Next(1, 7);
+                Sum = Die1 + Die2;
+                GameData.Cells[7, 6] = Convert.ToString(Die1);
+                GameData.Cells[7, 7] = Convert.ToString(Die2);
                 GameData.Cells[7, 8] = Convert.ToString(Sum);
                 Choice = Fate(Sum, row, col);
                 GameData.Cells[7, 9] = Convert.ToString(Choice);
@@ -390,15 +390,15 @@ namespace Pry.UI.Module
         {
             int TotalCount = 0;
             double avg = 0,
-                variance = 0,
+                stdev = 0,
                 SE = 0;
 
-            int nDate = 0;
+            int maxScoreId = 0;
             var gameScore = new GameScore();
             var scorelist = new List<GameScore>();
             scorelist = PlotGame();
-            nDate = scorelist.Count > 0 ? scorelist.Max(x => x.score_id) : nDate = 0;
-            gameScore.score_id = nDate + 1;
+            maxScoreId = scorelist.Count > 0 ? scorelist.Max(x => x.score_id) : maxScoreId = 0;
+            gameScore.score_id = maxScoreId + 1;
             // The performance cell holds a percentage, so 115 is stored as 1.15.
             gameScore.score = Convert.ToDouble(GameData.Cells[6, 16]) / 100;
             gameScore = _gameScoreBo.Add(gameScore);
@@ -407,8 +407,8 @@ namespace Pry.UI.Module
             {
                 avg = scorelist.Average(x => x.score);
                 // This is the population standard deviation, dividing by n rather than n - 1.
-                variance = getStadardDev(scorelist);
-                SE = Math.Pow((variance / TotalCount), .5);
+                stdev = getStadardDev(scorelist);
+                SE = Math.Pow((stdev / TotalCount), .5);
                 GameData.Cells[7, 17] = "Avg performance: " + Math.Round((avg * 100), 0) + " " + '±' + " " + Math.Round((SE * 100), 1) + " (n = " + TotalCount + ")";
 
             }
@@ -424,15 +424,15 @@ namespace Pry.UI.Module
         {
             string Outcome = string.Empty;
             int age = 0;
-            string pregnant = string.Empty;
+            string breeder = string.Empty;
             // A 2 or 3 kills the animal, 4 to 6 means survival, 7 or 9 a male calf, 8, 10 or 11 a
             // female calf and 12 a stillbirth. Sums outside 2 to 12 give an empty outcome, which
             // CastDice ignores.
             age = row - 9;
             if (GameData.Cells[row, col].Equals("M"))
-                pregnant = "N";
-            else if (age < 4) pregnant = "N";
-            else pregnant = "R";
+                breeder = "N";
+            else if (age < 4) breeder = "N";
+            else breeder = "R";
 
             switch (Sum)
             {
@@ -447,15 +447,15 @@ namespace Pry.UI.Module
                     break;
                 case 7:
                 case 9:
-                    Outcome = pregnant.Equals("N") ? "Survival" : "Survival && male offspring";
+                    Outcome = breeder.Equals("N") ? "Survival" : "Survival && male offspring";
                     break;
                 case 8:
                 case 10:
                 case 11:
-                    Outcome = pregnant.Equals("N") ? "Survival" : "Survival && female offspring";
+                    Outcome = breeder.Equals("N") ? "Survival" : "Survival && female offspring";
                     break;
                 case 12:
-                    Outcome = pregnant.Equals("N") ? "Survival" : "Survival && stillbirth";
+                    Outcome = breeder.Equals("N") ? "Survival" : "Survival && stillbirth";
                     break;
             }
 
@@ -475,13 +475,13 @@ namespace Pry.UI.Module
         public void Revival(int row, int col)
         {
             String box = string.Empty;
-            int newRow = 0;
+            int newCol = 0;
 
             box = GameData.Cells[row, col];
             loss(row, col);
-            newRow = getLastBlankColumn(row = row + 1);
-            GameData.Cells[row, newRow] = box;
-            GameData.BgColor[row, newRow] = GameData.BgColor[8, 13];
+            newCol = getFirstBlankColumn(row = row + 1);
+            GameData.Cells[row, newCol] = box;
+            GameData.BgColor[row, newCol] = GameData.BgColor[8, 13];
         }
 
         /// <summary>
@@ -489,18 +489,18 @@ namespace Pry.UI.Module
         /// </summary>
         public void MaleBirth(int row)
         {
-            int newRow = 0;
-            newRow = getLastBlankColumn(9);
-            GameData.Cells[9, newRow] = "M";
-            GameData.BgColor[9, newRow] = GameData.BgColor[8, 13];
+            int newCol = 0;
+            newCol = getFirstBlankColumn(9);
+            GameData.Cells[9, newCol] = "M";
+            GameData.BgColor[9, newCol] = GameData.BgColor[8, 13];
         }
 
         public void FemaleBirth(int row)
         {
-            int newRow = 0;
-            newRow = getLastBlankColumn(9);
-            GameData.Cells[9, newRow] = "F";
-            GameData.BgColor[9, newRow] = GameData.BgColor[8, 13];
+            int newCol = 0;
+            newCol = getFirstBlankColumn(9);
+            GameData.Cells[9, newCol] = "F";
+            GameData.BgColor[9, newCol] = GameData.BgColor[8, 13];
         }
 
         /// <summary>
@@ -509,8 +509,8 @@ namespace Pry.UI.Module
         /// </summary>
         public int STOCK()
         {
-            String W = string.Empty;
-            int S = 0;
+            String box = string.Empty;
+            int stockValue = 0;
             int row = 0;
             int col = 0;
 
@@ -518,12 +518,12 @@ namespace Pry.UI.Module
             {
                 for (col = 5; col <= 17; col++)
                 {
-                    W = GameData.Cells[row, col];
-                    if (!String.IsNullOrEmpty(W))
-                        S = S + int.Parse(W.Equals("F") ? GameData.Cells[row, 2] : GameData.Cells[row, 3]);
+                    box = GameData.Cells[row, col];
+                    if (!String.IsNullOrEmpty(box))
+                        stockValue = stockValue + int.Parse(box.Equals("F") ? GameData.Cells[row, 2] : GameData.Cells[row, 3]);
                 }
             }
-            return S;
+            return stockValue;
         }
 
         public void DecideOnPlot()
@@ -585,7 +585,7 @@ namespace Pry.UI.Module
         /// <summary>
         /// Returns the first empty column from 5, or 17 when the row is full.
         /// </summary>
-        public int getLastBlankColumn(int row)
+        public int getFirstBlankColumn(int row)
         {
             int col = 5;
             while (!String.IsNullOrEmpty(GameData.Cells[row, col]))
@@ -620,7 +620,7 @@ namespace Pry.UI.Module
 
         public double getAverage(int startRow, int endRow, int col, int n)
         {
-            double adhoc = 0;
+            double average = 0;
             int i = 0;
             // Rows past n stay 0 and are still averaged, and reading starts from row 0, not
             // startRow.
@@ -630,8 +630,8 @@ namespace Pry.UI.Module
                 if (!String.IsNullOrEmpty(GameData.Cells[i, col]))
                     int.TryParse(GameData.Cells[i, col], out array[i]);
             }
-            adhoc = (array.Average());
-            return adhoc;
+            average = (array.Average());
+            return average;
         }
 
         public double getStadardDev(List<GameScore> scorelist)
