@@ -7,10 +7,10 @@ namespace Pry.UI.Module
     public class Plots : Pry.UI.Module.ModuleBase
     {
         /// <summary>
-        /// Builds chart points from sheet 11 rows. The ColumnLetterInModel parameter is used as a
+        /// Builds chart points from sheet 11 rows. The ColumnInModel parameter is used as a
         /// numeric column index.
         /// </summary>
-        public List<ChartItem> Plot1(string P_type, int StartRowInModel, int ColumnLetterInModel, int UpToRowInModel)
+        public List<ChartItem> Plot1(string P_type, int StartRowInModel, int ColumnInModel, int UpToRowInModel)
         {
             List<ChartItem> li = new List<ChartItem>();
             // "C" reads rows StartRowInModel through UpToRowInModel inclusive. For example, start
@@ -23,7 +23,7 @@ namespace Pry.UI.Module
                     // Column 1 of the sheet holds the x values, and the requested column holds the
                     // y values.
                     ci.x = Float(Sheet11Data.Cells[i, 1]);
-                    ci.y = Float(Sheet11Data.Cells[i, ColumnLetterInModel]);
+                    ci.y = Float(Sheet11Data.Cells[i, ColumnInModel]);
                     li.Add(ci);
 
                 }
@@ -37,7 +37,7 @@ namespace Pry.UI.Module
                 {
                     ChartItem ci = new ChartItem();
                     ci.x = Float(Sheet11Data.Cells[i, 1]);
-                    ci.y = Float(Sheet11Data.Cells[i, ColumnLetterInModel]);
+                    ci.y = Float(Sheet11Data.Cells[i, ColumnInModel]);
                     li.Add(ci);
 
                 }
@@ -54,8 +54,8 @@ namespace Pry.UI.Module
         {
             // The bounds are found before recalculating. These values are what gets plotted if
             // validation or recalculation throws.
-            int i = CurrentModel.FirstUsedCellPosition(11, "C", 5, 2, CurrentModel.LifeSpan + 2);
-            int UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 5, i, CurrentModel.LifeSpan + 2);
+            int StartRowInModel = CurrentModel.FirstUsedCellPosition(11, "C", 5, 2, CurrentModel.LifeSpan + 2);
+            int UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 5, StartRowInModel, CurrentModel.LifeSpan + 2);
             try
             {
                 ValidationModel.ValidatePublicParameters();
@@ -77,23 +77,23 @@ namespace Pry.UI.Module
                 CurrentModel.ReproductionTrait();
                 // The bounds are read again because the recalculation can change which rows in
                 // column 5 are used.
-                i = CurrentModel.FirstUsedCellPosition(11, "C", 5, 2, CurrentModel.LifeSpan + 2);
-                UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 5, i, CurrentModel.LifeSpan + 2);
+                StartRowInModel = CurrentModel.FirstUsedCellPosition(11, "C", 5, 2, CurrentModel.LifeSpan + 2);
+                UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 5, StartRowInModel, CurrentModel.LifeSpan + 2);
             }
             catch
             {
             }
             // Any exception inside the try, including the deliberate throw after a failed check,
             // lands here, so the plot is built from the row bounds found before the recalculation.
-            return Plot1("C", i, 5, UpToRowInModel); ;
+            return Plot1("C", StartRowInModel, 5, UpToRowInModel); ;
         }
         /// <summary>
         /// Same sequence as PlotAgeAtFirstParturition, but it reads and plots column 6.
         /// </summary>
         public List<ChartItem> PlotParturitionInterval()
         {
-            int i = CurrentModel.FirstUsedCellPosition(11, "C", 6, 2, CurrentModel.LifeSpan + 2);
-            int UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 6, i, CurrentModel.LifeSpan + 2);
+            int StartRowInModel = CurrentModel.FirstUsedCellPosition(11, "C", 6, 2, CurrentModel.LifeSpan + 2);
+            int UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 6, StartRowInModel, CurrentModel.LifeSpan + 2);
             try
             {
                 ValidationModel.ValidatePublicParameters();
@@ -109,21 +109,21 @@ namespace Pry.UI.Module
                 }
                 CurrentModel.LifetableRowheaders();
                 CurrentModel.ReproductionTrait();
-                i = CurrentModel.FirstUsedCellPosition(11, "C", 6, 2, CurrentModel.LifeSpan + 2);
-                UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 6, i, CurrentModel.LifeSpan + 2);
+                StartRowInModel = CurrentModel.FirstUsedCellPosition(11, "C", 6, 2, CurrentModel.LifeSpan + 2);
+                UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 6, StartRowInModel, CurrentModel.LifeSpan + 2);
             }
             catch
             {
             }
-            return Plot1("C", i, 6, UpToRowInModel);
+            return Plot1("C", StartRowInModel, 6, UpToRowInModel);
         }
         /// <summary>
         /// Same sequence as PlotAgeAtFirstParturition, but it reads and plots column 7.
         /// </summary>
         public List<ChartItem> PlotLitterSize()
         {
-            int i = CurrentModel.FirstUsedCellPosition(11, "C", 7, 2, CurrentModel.LifeSpan + 2);
-            int UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 7, i, CurrentModel.LifeSpan + 2);
+            int StartRowInModel = CurrentModel.FirstUsedCellPosition(11, "C", 7, 2, CurrentModel.LifeSpan + 2);
+            int UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 7, StartRowInModel, CurrentModel.LifeSpan + 2);
             try
             {
                 ValidationModel.ValidatePublicParameters();
@@ -139,13 +139,13 @@ namespace Pry.UI.Module
                 }
                 CurrentModel.LifetableRowheaders();
                 CurrentModel.ReproductionTrait();
-                i = CurrentModel.FirstUsedCellPosition(11, "C", 7, 2, CurrentModel.LifeSpan + 2);
-                UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 7, i, CurrentModel.LifeSpan + 2);
+                StartRowInModel = CurrentModel.FirstUsedCellPosition(11, "C", 7, 2, CurrentModel.LifeSpan + 2);
+                UpToRowInModel = CurrentModel.LastUsedCellPosition1(11, "C", 7, StartRowInModel, CurrentModel.LifeSpan + 2);
             }
             catch
             {
             }
-            return Plot1("C", i, 7, UpToRowInModel);
+            return Plot1("C", StartRowInModel, 7, UpToRowInModel);
         }
 
         public List<ChartItem> PlotFemaleSurvival()
@@ -230,8 +230,8 @@ namespace Pry.UI.Module
         {
             // The defaults give the same range the try block sets, so a failed recalculation still
             // plots rows 2 to LifeSpan + 2.
-            int lst_row = 2;
-            int i = CurrentModel.LifeSpan;
+            int StartRowInModel = 2;
+            int UpToRowInModel = CurrentModel.LifeSpan;
             try
             {
                 ValidationModel.ValidatePublicParameters();
@@ -249,18 +249,18 @@ namespace Pry.UI.Module
                 CurrentModel.LifetableRowheaders();
                 // The male growth curve fills column 28, which is the column plotted below.
                 ModelBWyielsData.GrowthCurve("Male");
-                lst_row = 2;
-                i = CurrentModel.LifeSpan;
+                StartRowInModel = 2;
+                UpToRowInModel = CurrentModel.LifeSpan;
             }
             catch
             {
             }
-            return Plot1("L", lst_row, 28, i);
+            return Plot1("L", StartRowInModel, 28, UpToRowInModel);
         }
         public List<ChartItem> PlotFemaleLW()
         {
-            int lst_row = 2;
-            int i = CurrentModel.LifeSpan;
+            int StartRowInModel = 2;
+            int UpToRowInModel = CurrentModel.LifeSpan;
             try
             {
                 ValidationModel.ValidatePublicParameters();
@@ -277,18 +277,18 @@ namespace Pry.UI.Module
                 CurrentModel.LifetableRowheaders();
                 // The female growth curve fills column 27.
                 ModelBWyielsData.GrowthCurve("Female");
-                lst_row = 2;
-                i = CurrentModel.LifeSpan;
+                StartRowInModel = 2;
+                UpToRowInModel = CurrentModel.LifeSpan;
             }
             catch
             {
             }
-            return Plot1("L", lst_row, 27, i);
+            return Plot1("L", StartRowInModel, 27, UpToRowInModel);
         }
         public List<ChartItem> PlotMaleLwValue()
         {
-            int lst_row = 2;
-            int i = CurrentModel.LifeSpan;
+            int StartRowInModel = 2;
+            int UpToRowInModel = CurrentModel.LifeSpan;
             try
             {
                 ValidationModel.ValidatePublicParameters();
@@ -305,18 +305,18 @@ namespace Pry.UI.Module
                 CurrentModel.LifetableRowheaders();
                 // The male liveweight unit value is plotted from column 32.
                 ModelBWyielsData.LWunitValue("Male");
-                lst_row = 2;
-                i = CurrentModel.LifeSpan;
+                StartRowInModel = 2;
+                UpToRowInModel = CurrentModel.LifeSpan;
             }
             catch
             {
             }
-            return Plot1("L", lst_row, 32, i);
+            return Plot1("L", StartRowInModel, 32, UpToRowInModel);
         }
         public List<ChartItem> PlotFemaleLwValue()
         {
-            int lst_row = 2;
-            int i = CurrentModel.LifeSpan;
+            int StartRowInModel = 2;
+            int UpToRowInModel = CurrentModel.LifeSpan;
             try
             {
 
@@ -334,18 +334,18 @@ namespace Pry.UI.Module
                 }
                 CurrentModel.LifetableRowheaders();
                 ModelBWyielsData.LWunitValue("Female");
-                lst_row = 2;
-                i = CurrentModel.LifeSpan;
+                StartRowInModel = 2;
+                UpToRowInModel = CurrentModel.LifeSpan;
             }
             catch
             {
             }
-            return Plot1("L", lst_row, 31, i);
+            return Plot1("L", StartRowInModel, 31, UpToRowInModel);
         }
         public List<ChartItem> PlotDeadweightValue()
         {
-            int lst_row = 2;
-            int i = CurrentModel.LifeSpan;
+            int StartRowInModel = 2;
+            int UpToRowInModel = CurrentModel.LifeSpan;
             try
             {
                 ValidationModel.ValidatePublicParameters();
@@ -361,22 +361,22 @@ namespace Pry.UI.Module
                 }
                 CurrentModel.LifetableRowheaders();
                 // Copies the named variable into column 33. The plotted column must match
-                // ColumnLetterInModel.
+                // ColumnInModel.
                 CurrentModel.FillModelWithPryVar(28, 7, 33, "Deadweight unit value");
-                lst_row = 2;
-                i = CurrentModel.LifeSpan;
+                StartRowInModel = 2;
+                UpToRowInModel = CurrentModel.LifeSpan;
             }
             catch
             {
             }
-            return Plot1("L", lst_row, 33, i);
+            return Plot1("L", StartRowInModel, 33, UpToRowInModel);
         }
         public List<ChartItem> PlotLWgainEnergydensity()
         {
-            int lst_row = 2;
+            int StartRowInModel = 2;
             // The upper row comes from the variable sheet cell [23, 27], not from LifeSpan.
             // Convert.ToInt32 throws here, outside the try, if that cell cannot be converted.
-            int i = Convert.ToInt32(VariableData.Cells[23, 27]);
+            int UpToRowInModel = Convert.ToInt32(VariableData.Cells[23, 27]);
 
             try
             {
@@ -394,19 +394,19 @@ namespace Pry.UI.Module
                 CurrentModel.LifetableRowheaders();
                 // The name string must match the entry in the variable sheet exactly as written.
                 CurrentModel.FillModelWithPryVar(29, 6, 34, "Enery content LW gain");
-                lst_row = 2;
-                i = Convert.ToInt32(VariableData.Cells[23, 27]);
+                StartRowInModel = 2;
+                UpToRowInModel = Convert.ToInt32(VariableData.Cells[23, 27]);
             }
             catch
             {
             }
-            return Plot1("L", lst_row, 34, i);
+            return Plot1("L", StartRowInModel, 34, UpToRowInModel);
         }
 
         public List<ChartItem> PlotMaintenanceRequirement()
         {
-            int lst_row = 2;
-            int i = CurrentModel.LifeSpan;
+            int StartRowInModel = 2;
+            int UpToRowInModel = CurrentModel.LifeSpan;
 
 
             try
@@ -414,8 +414,8 @@ namespace Pry.UI.Module
                 ValidationModel.ValidatePublicParameters();
                 // The bounds are set before the Okayed check, so they match the defaults whether
                 // or not validation passes.
-                lst_row = 2;
-                i = CurrentModel.LifeSpan;
+                StartRowInModel = 2;
+                UpToRowInModel = CurrentModel.LifeSpan;
                 if ((!CurrentModel.Okayed))
                 { ActivateSheet(Pry.UI.SheetNames.sheet2);
                     throw this.ex;
@@ -430,20 +430,20 @@ namespace Pry.UI.Module
                 CurrentModel.LifetableRowheaders();
                 // Fills column 35, which is the column plotted below.
                 CurrentModel.FillModelWithPryVar(30, 7, 35, "Maintenance req. per unit MBW");
-                lst_row = 2;
-                i = CurrentModel.LifeSpan;
+                StartRowInModel = 2;
+                UpToRowInModel = CurrentModel.LifeSpan;
             }
             catch
             {
             }
-            return Plot1("L", lst_row, 35, i);
+            return Plot1("L", StartRowInModel, 35, UpToRowInModel);
         }
         public List<ChartItem> PlotEECofLWgain()
         {
-            int lst_row = 2;
+            int StartRowInModel = 2;
             // Like PlotLWgainEnergydensity, the end row comes from cell [23, 27], and it is read
             // again after the fill.
-            int i = Convert.ToInt32(VariableData.Cells[23, 27]);
+            int UpToRowInModel = Convert.ToInt32(VariableData.Cells[23, 27]);
 
             try
             {
@@ -461,13 +461,13 @@ namespace Pry.UI.Module
                 CurrentModel.LifetableRowheaders();
                 // Fills column 36.
                 CurrentModel.FillModelWithPryVar(31, 6, 36, "Energetic eff. coeff.");
-                lst_row = 2;
-                i = Convert.ToInt32(VariableData.Cells[23, 27]);
+                StartRowInModel = 2;
+                UpToRowInModel = Convert.ToInt32(VariableData.Cells[23, 27]);
             }
             catch
             {
             }
-            return Plot1("L", lst_row, 36, i);
+            return Plot1("L", StartRowInModel, 36, UpToRowInModel);
         }
 
 
@@ -477,23 +477,23 @@ namespace Pry.UI.Module
         private Exception ex = new Exception();
     }
     /// <summary>
-    /// A single chart point. x is stored in cw and y in cx.
+    /// A single chart point. x is stored in _x and y in _y.
     /// </summary>
     public class ChartItem
     {
 
-        private float cw;
+        private float _x;
 
-        private float cx;
+        private float _y;
         public float x
         {
             get
             {
-                return this.cw;
+                return this._x;
             }
             set
             {
-                this.cw = value;
+                this._x = value;
             }
         }
 
@@ -501,11 +501,11 @@ namespace Pry.UI.Module
         {
             get
             {
-                return this.cx;
+                return this._y;
             }
             set
             {
-                this.cx = value;
+                this._y = value;
             }
         }
     }
