@@ -96,8 +96,8 @@ namespace Pry.UI.Module
         public void ProceedToImpactAnalysis()
         {
             int i;
-            int a = 0;
-            float j = 0;
+            int paramCount = 0;
+            float deviationSum = 0;
 
             CanProceed = true;
             CheckModelCompatibility();
@@ -142,21 +142,21 @@ namespace Pry.UI.Module
 
                         // Same ratio as row 7: treatment as a percentage of control for this
                         // parameter. For example, 3.3 against 3.0 gives 110.
-                        var jk = (Division(Float(ImpactData.Cells[i, 4]), Float(ImpactData.Cells[i, 6])) * 100);
-                        ImpactData.Cells[i, 9] = jk.ToString();
+                        var ratio = (Division(Float(ImpactData.Cells[i, 4]), Float(ImpactData.Cells[i, 6])) * 100);
+                        ImpactData.Cells[i, 9] = ratio.ToString();
                         // Accumulates the distance of each ratio from 100, whichever direction it
                         // lies. Rises and falls therefore add up instead of cancelling out. For
                         // example, ratios 110 and 95 add 10 and 5.
-                        j += (System.Math.Abs(jk - 100));
-                        a++;
+                        deviationSum += (System.Math.Abs(ratio - 100));
+                        paramCount++;
                     }
                 }
                 // Average distance from 100 over the listed parameters. For the 110 and 95 example
-                // this is (10 + 5) / 2 = 7.5. The count a is at least 1 whenever CanProceed is
+                // this is (10 + 5) / 2 = 7.5. The count paramCount is at least 1 whenever CanProceed is
                 // true, because a pair with no differing "var" column is rejected earlier. The
                 // result is written to the single cell [30, 9] that InitialiseImpactSheet clears
                 // separately.
-                ImpactData.Cells[30, 9] = System.Convert.ToString(Division(j, a));
+                ImpactData.Cells[30, 9] = System.Convert.ToString(Division(deviationSum, paramCount));
             }
         }
 
