@@ -90,9 +90,9 @@ namespace Pry.UI.Module
 			VariableData.Cells[30, 17] = "Maintenance requirem't (MR)";
 			VariableData.Cells[31, 17] = "Energetic effic'y coefficient";
 
-			// calculated is true only when the user picks the yields-and-feed-only retrieval.
+			// yieldsOnly is true only when the user picks the yields-and-feed-only retrieval.
 			// Every later block is gated on it.
-			bool hasBeenRetrieved, calculated;
+			bool hasYieldData, yieldsOnly;
 			string retrievedWghtUnit = string.Empty;
 
             // Read all public parameters.
@@ -100,50 +100,50 @@ namespace Pry.UI.Module
             // Stays 1 unless the yields-only path sees a weight-unit mismatch that one of lines
             // 131-141 recognises. Any other unit pair keeps 1, and the values are copied unscaled.
             float multiplyWithMe = 1;
-            hasBeenRetrieved = false;
+            hasYieldData = false;
            // A nonzero mature weight, reference value or feed ME content, or any non-empty yield
            // name, marks the source as carrying yield data. Only then is the user offered the
            // partial retrieval.
            if (LibraryData.Livewght_mature_fem != null && LibraryData.Livewght_mature_fem.Value != 0)
-                hasBeenRetrieved=true;
+                hasYieldData=true;
            if (LibraryData.Livewght_mature_male != null && LibraryData.Livewght_mature_male.Value != 0)
-                hasBeenRetrieved=true;
+                hasYieldData=true;
            if (LibraryData.Ref_value_in_monet_units != null && LibraryData.Ref_value_in_monet_units.Value != 0)
-               hasBeenRetrieved = true;
+               hasYieldData = true;
            if (LibraryData.ME_content_of_feed != null && LibraryData.ME_content_of_feed.Value != 0)
-                hasBeenRetrieved=true;
+                hasYieldData=true;
             if (!string.IsNullOrEmpty(LibraryData.Non_bodywght_yeild_no1))
-                hasBeenRetrieved = true;
+                hasYieldData = true;
             if (!string.IsNullOrEmpty(LibraryData.Non_bodywght_yeild_no2))
-                hasBeenRetrieved = true;
+                hasYieldData = true;
             if (!string.IsNullOrEmpty(LibraryData.Non_bodywght_yeild_no3))
-                hasBeenRetrieved = true;
+                hasYieldData = true;
             if (!string.IsNullOrEmpty(LibraryData.Non_bodywght_yeild_no4))
-                hasBeenRetrieved = true;
+                hasYieldData = true;
             if (!string.IsNullOrEmpty(LibraryData.Non_bodywght_yeild_no5))
-                hasBeenRetrieved = true;
+                hasYieldData = true;
 
-            calculated = false;
+            yieldsOnly = false;
             // Defaults to Yes, so a source without yield data is retrieved in full with no prompt.
             DialogResult msgResult = DialogResult.Yes;
-            if (hasBeenRetrieved)
+            if (hasYieldData)
                 msgResult = MessageBox.Show("The selected model comprises yield specifications\n"
                     + " in addition to survial and reproduction traits.\n"
                     + " Click Yes to retrieve the entire model.\n"
                     + " Click No to retrieve only the parameter set\n"
                     + " pertaining to yields and feed requirements.",
                     "Pry", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
-            // Choosing No (or closing the dialog) sets calculated. That keeps the target's master
+            // Choosing No (or closing the dialog) sets yieldsOnly. That keeps the target's master
             // data and survival and reproduction cells and replaces only the yield and feed
             // parameters.
             if (msgResult != DialogResult.Yes)
-                calculated = true;
+                yieldsOnly = true;
             else
-                calculated = false;
+                yieldsOnly = false;
 
             // Units are compared only on the partial path. A full retrieval overwrites cell (4,11)
             // with the source unit at line 155, so no conversion is needed there.
-            if (calculated)
+            if (yieldsOnly)
             {
                 retrievedWghtUnit = LibraryData.Weight_unit;
                 // Uses an ordinal, case-sensitive string comparison, so "Kg" and "kg" count as
@@ -176,7 +176,7 @@ namespace Pry.UI.Module
 
             // Full retrieval only. Replaces author, model, species, time unit, life span and
             // weight unit.
-            if (!calculated)
+            if (!yieldsOnly)
             {
                 // Get the master data (cell range B2:K4), 
                 // comprising author, model, species, time unit, life span and weight unit (if present).
@@ -221,7 +221,7 @@ namespace Pry.UI.Module
 
             // Full retrieval only. The mortality, culling, first-parturition, interval and
             // litter-size blocks are left untouched on the partial path.
-            if (!calculated)
+            if (!yieldsOnly)
             {
                 // Get the female mortality record (cell range D7:N10).
                 VariableData.Cells[7, 4] = Convert.ToString(LibraryData.Fem_mort_upper_bound_class1 == null ? (int?)0 : LibraryData.Fem_mort_upper_bound_class1.Value);
