@@ -120,7 +120,7 @@ namespace Pry.UI.Module
             float preg_offt = Lotka_Actual * preg_rate;
             for (int HerdCovNo = 0; HerdCovNo <= 5; HerdCovNo++)
             {
-                // An empty male-age label is treated as age 0.
+                // An empty surplus-age label is treated as age 0.
                 int surplusAge = string.IsNullOrEmpty(DemographyData.Cells[26 + HerdCovNo, 2]) ? 0 : Convert.ToInt32(DemographyData.Cells[26 + HerdCovNo, 2]);
 
                 float wt_younges = Convert.ToSingle(Sheet11Data.Cells[surplusAge + 2, 18]) * Convert.ToSingle(Sheet11Data.Cells[surplusAge + 2,17]);
@@ -129,7 +129,7 @@ namespace Pry.UI.Module
                 float wt_nonpreg = wt_younges * nonpreg_rate;
                 for (int HerdCullNo = 0; HerdCullNo <= 5; HerdCullNo++)
                 {
-                    // Female cull ages are the column headers in row 25, columns 3 to 8, which
+                    // Male cull ages are the column headers in row 25, columns 3 to 8, which
                     // InitialiseDemySheet copies from VariableData.
                     int maleAge = int.Parse(DemographyData.Cells[25, 3 + HerdCullNo]);
                     float wt_adults = Convert.ToSingle(Sheet11Data.Cells[maleAge + 2, 3]) * Convert.ToSingle(Sheet11Data.Cells[maleAge + 2, 16]);

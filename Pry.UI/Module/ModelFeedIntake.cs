@@ -61,7 +61,7 @@ namespace Pry.UI.Module
                 // suckling period. The first nonzero row ends the loop.
                 if (Sheet11Data.Cells[A, 47].Equals("0") || Sheet11Data.Cells[A, 48].Equals("0"))
                 {
-                    // Each weight is this row's average cohort size; sumOfGain sums the weights.
+                    // Each weight is this row's average gain; sumOfGain sums the weights.
                     avgGain = System.Convert.ToSingle(0.5 * (Float(Sheet11Data.Cells[A, 29]) + Float(Sheet11Data.Cells[A, 30])));
                     avgEnergyPerGain = avgEnergyPerGain + Float(Sheet11Data.Cells[A, 43]) * avgGain;
                     avgEnergeticEff = avgEnergeticEff + Float(Sheet11Data.Cells[A, 45]) * avgGain;
