@@ -303,8 +303,8 @@ namespace Pry.UI
             }
             catch (MySqlException exp)
             {
-                // Only error numbers 0, 1042 and 1045 show a message. Any other MySqlException
-                // returns false silently. Code 1045 leaves the Save button in its current state.
+                // Error numbers 0, 1042 and 1045 show their own message, any other number the
+                // error's. Only 0 and 1042 disable Save.
                 switch (exp.Number)
                 {
                     case 0:
@@ -319,6 +319,9 @@ namespace Pry.UI
                         this.ButtonSave.Enabled = false;
                         RadMessageBox.Show("Cannot connect to server.");
                         break;
+                    default:
+                        RadMessageBox.Show(exp.Message);
+                        break;
                 }
                 return false;
             }
@@ -331,8 +334,8 @@ namespace Pry.UI
         {
             this.LabelPortNumber.Visible = this.RadioButtonMySql.IsChecked;
             this.TextBoxPortNumber.Visible = this.RadioButtonMySql.IsChecked;
-            // This collapses the port row even when MySQL is checked. The toggle handler never
-            // restores its height.
+            // Row 6 is the last row, so it still takes the height left below row 5 and the port
+            // field shows when MySQL is checked.
             tableLayoutPanel1.RowStyles[6].Height = 0;
         }
       

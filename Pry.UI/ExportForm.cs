@@ -52,9 +52,8 @@ namespace Pry.UI
 
         private void btnGame_Click(object sender, EventArgs e)
         {
-            // The game is reset to its defaults before exporting, so the game sheet copied to the
-            // new workbook shows default values rather than the current play; swapping these two
-            // calls would export the current state instead.
+            // setDefault only refills the previous results and their average line; the board
+            // is exported as it stands.
             _game.setDefault();
             _export.ExportGameSheet();
             

@@ -34,15 +34,37 @@ namespace Pry.Tests
 
                 game.PlayGame();
                 game.Cull(12, 5); game.Cull(12, 6); game.Cull(12, 7); game.Cull(12, 8);
-                game.getStadardDev(game.PlotGame());
-                Assert.EndsWith($"(n = {before + 2})", data.Cells[7, 17]);
+                game.PlayGame();
+                game.Cull(12, 5); game.Cull(12, 6); game.Cull(12, 7); game.Cull(12, 8);
+                // Game over shows average and standard error of the earlier games as the form redraws them.
+                var shown = data.Cells[7, 17];
+                game.getStadardDev(game.PlotGame().OrderBy(x => x.score_id).Take(before + 2).ToList());
+                Assert.Equal(data.Cells[7, 17], shown);
+                Assert.EndsWith($"(n = {before + 2})", shown);
             });
             Assert.Contains("Annual dues are being \n settled in cash!", Ui.Messages);
-            Assert.Equal(before + 2, new GameScoreBO().GetAllScores().Count());
+            Assert.Equal(before + 3, new GameScoreBO().GetAllScores().Count());
 
             Ui.Run(() => game.PlayGame(), "No");
             Assert.Equal(new[] { "", "", "2" }, new[] { data.Cells[9, 19], data.Cells[7, 17], data.Cells[8, 17] });
             Assert.Empty(new GameScoreBO().GetAllScores());
+        }
+
+        [Fact]
+        public void AnimalInAnyBoxOfTheLastAgeRowEndsTheGame()
+        {
+            var data = GlobalData.GetInstance().GameData = new Pry.Entity.Game();
+            var game = new Game();
+            Ui.Run(() =>
+            {
+                game.PlayGame();
+                // Two heifers reached the last age row this year, and the one in its first box is sold.
+                data.Cells[28, 5] = data.Cells[28, 6] = "F";
+                data.BgColor[28, 5] = data.BgColor[28, 6] = data.BgColor[8, 13];
+                game.Cull(28, 5);
+                game.Cull(12, 5); game.Cull(12, 6); game.Cull(12, 7); game.Cull(12, 8);
+            });
+            Assert.Equal("Game over! \n Give it another try \n or see Conclusion!", Ui.Messages.Last());
         }
 
         [Fact]

@@ -51,6 +51,34 @@ namespace Pry.Tests
         }
 
         [Fact]
+        public void LoadOfYieldsOnlyConvertsTheLiveWeightsToTheSheetsWeightUnit()
+        {
+            int mine = 0;
+            decimal[] cells = null;
+            Ui.Run(() =>
+            {
+                var main = new MainForm();
+                main.Show();
+                Application.DoEvents();
+                // The seed model archived in tonnes is loaded into the sheet, which keeps kg.
+                var model = new UI.Module.Library().Archive(new Library { Model_no = -1 });
+                model.Weight_unit = "t";
+                mine = new LibraryBo().Save(model).Model_no;
+                main.DisplayInstance("Library");
+                var grid = Show(main.MdiChildren.OfType<LibraryForm>().Single());
+                var view = (DataGridView)grid.Controls[0];
+                var click = new DataGridViewCellEventArgs(grid.Columns.IndexOf(grid.Columns["Load"]), Row(grid, mine).Index);
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { click });
+                var sheet = GlobalData.GetInstance().VariablesData.Cells;
+                cells = new[] { sheet[24, 22], sheet[25, 27], sheet[19, 22] }.Select(decimal.Parse).ToArray();
+                main.Close();
+            }, "Yes", "OK", "Yes", "No", "OK", "OK", "No");
+            new LibraryBo().Delete(mine);
+            var seed = new LibraryBo().GetLibrary(2);
+            Assert.Equal(new[] { seed.Male_livewght1.Value * 1000, seed.Livewght_mature_fem.Value * 1000, seed.ME_content_of_feed.Value / 1000 }, cells);
+        }
+
+        [Fact]
         public void RibbonDeleteDeletesTheCheckedModels()
         {
             var mine = new[] { Add(), Add() };

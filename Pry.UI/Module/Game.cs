@@ -126,8 +126,8 @@ namespace Pry.UI.Module
                 // The game ends when the counter reaches TerminalYear + 1, for example 18 with
                 // TerminalYear 17.
                 if (int.Parse(GameData.Cells[8, 17]) == (TerminalYear + 1)) sController = "YearsOut";
-                // A filled box on row 28, the last age row, ends the game early.
-                if (!String.IsNullOrEmpty(GameData.Cells[28, 5]) &&
+                // A filled box anywhere on row 28, the last age row, ends the game early.
+                if (Enumerable.Range(5, 13).Any(col => !String.IsNullOrEmpty(GameData.Cells[28, col])) &&
                     int.Parse(GameData.Cells[8, 17]) < (TerminalYear + 1)) sController = "RangeOut";
             }
             else
@@ -408,7 +408,7 @@ namespace Pry.UI.Module
                 avg = scorelist.Average(x => x.score);
                 // This is the population standard deviation, dividing by n rather than n - 1.
                 stdev = getStadardDev(scorelist);
-                SE = Math.Pow((stdev / TotalCount), .5);
+                SE = stdev / Math.Pow(TotalCount, .5);
                 GameData.Cells[7, 17] = "Avg performance: " + Math.Round((avg * 100), 0) + " " + '±' + " " + Math.Round((SE * 100), 1) + " (n = " + TotalCount + ")";
 
             }

@@ -201,8 +201,8 @@ namespace Pry.UI.Module
             VariableData.Cells[29, 5] = LibraryData.NBW_yield1_unit3;
             VariableData.Cells[30, 5] = LibraryData.NBW_yield1_unit4;
             VariableData.Cells[31, 5] = LibraryData.NBW_yield1_unit5;
-            // The value and quantity columns are not scaled by multiplyWithMe. Only the three
-            // cells at lines 357, 358 and 364 are.
+            // The value and quantity columns are not scaled by multiplyWithMe. Only the two ME
+            // contents and the reference value are, and the live weights are divided by it.
             VariableData.Cells[27, 6] = LibraryData.NBW_yield1_value1 == null ? string.Empty : Convert.ToString(LibraryData.NBW_yield1_value1.Value);
             VariableData.Cells[28, 6] = LibraryData.NBW_yield1_value2 == null ? string.Empty : Convert.ToString(LibraryData.NBW_yield1_value2.Value);
             VariableData.Cells[29, 6] = LibraryData.NBW_yield1_value3 == null ? string.Empty : Convert.ToString(LibraryData.NBW_yield1_value3.Value);
@@ -339,23 +339,23 @@ namespace Pry.UI.Module
             }
 
             // Get the livewght profile male records (cell range V24:X30).
-            VariableData.Cells[24, 22] = LibraryData.Male_livewght1 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght1.Value);
-            VariableData.Cells[24, 23] = LibraryData.Male_livewght2 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght2.Value);
-            VariableData.Cells[24, 24] = LibraryData.Male_livewght3 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght3.Value);
-            VariableData.Cells[24, 25] = LibraryData.Male_livewght4 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght4.Value);
-            VariableData.Cells[24, 26] = LibraryData.Male_livewght5 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght5.Value);
+            VariableData.Cells[24, 22] = LibraryData.Male_livewght1 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght1.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[24, 23] = LibraryData.Male_livewght2 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght2.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[24, 24] = LibraryData.Male_livewght3 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght3.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[24, 25] = LibraryData.Male_livewght4 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght4.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[24, 26] = LibraryData.Male_livewght5 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght5.Value / Convert.ToDecimal(multiplyWithMe));
             // Cell (24,27) is overwritten at line 372 by the mature male weight, so this value
             // does not survive retrieval.
-            VariableData.Cells[24, 27] = LibraryData.Male_livewght6 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght6.Value);
-            VariableData.Cells[24, 28] = LibraryData.Male_livewght7 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght7.Value);
-            VariableData.Cells[25, 22] = LibraryData.Fem_livewght1 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght1.Value);
-            VariableData.Cells[25, 23] = LibraryData.Fem_livewght2 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght2.Value);
-            VariableData.Cells[25, 24] = LibraryData.Fem_livewght3 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght3.Value);
-            VariableData.Cells[25, 25] = LibraryData.Fem_livewght4 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght4.Value);
-            VariableData.Cells[25, 26] = LibraryData.Fem_livewght5 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght5.Value);
+            VariableData.Cells[24, 27] = LibraryData.Male_livewght6 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght6.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[24, 28] = LibraryData.Male_livewght7 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght7.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[25, 22] = LibraryData.Fem_livewght1 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght1.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[25, 23] = LibraryData.Fem_livewght2 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght2.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[25, 24] = LibraryData.Fem_livewght3 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght3.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[25, 25] = LibraryData.Fem_livewght4 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght4.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[25, 26] = LibraryData.Fem_livewght5 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght5.Value / Convert.ToDecimal(multiplyWithMe));
             // Cell (25,27) is overwritten at line 373 by the mature female weight.
-            VariableData.Cells[25, 27] = LibraryData.Fem_livewght6 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght6.Value);
-            VariableData.Cells[25, 28] = LibraryData.Fem_livewght7 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght7.Value);
+            VariableData.Cells[25, 27] = LibraryData.Fem_livewght6 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght6.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[25, 28] = LibraryData.Fem_livewght7 == null ? string.Empty : Convert.ToString(LibraryData.Fem_livewght7.Value / Convert.ToDecimal(multiplyWithMe));
             // Get the unit weight values of males (cell range V26:X29).
             VariableData.Cells[26, 22] = LibraryData.Male_livewght_value1 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght_value1.Value);
             VariableData.Cells[26, 23] = LibraryData.Male_livewght_value2 == null ? string.Empty : Convert.ToString(LibraryData.Male_livewght_value2.Value);
@@ -418,8 +418,8 @@ namespace Pry.UI.Module
             // Get the litter size special variable.
             VariableData.Cells[23, 8] = Convert.ToString(LibraryData.Litter_size == null ? new Decimal(0) : LibraryData.Litter_size.Value);
             // Get the live weight at maturity of males and females.
-            VariableData.Cells[24, 27] = LibraryData.Livewght_mature_male == null ? string.Empty : Convert.ToString(LibraryData.Livewght_mature_male.Value);
-            VariableData.Cells[25, 27] = LibraryData.Livewght_mature_fem == null ? string.Empty : Convert.ToString(LibraryData.Livewght_mature_fem.Value);
+            VariableData.Cells[24, 27] = LibraryData.Livewght_mature_male == null ? string.Empty : Convert.ToString(LibraryData.Livewght_mature_male.Value / Convert.ToDecimal(multiplyWithMe));
+            VariableData.Cells[25, 27] = LibraryData.Livewght_mature_fem == null ? string.Empty : Convert.ToString(LibraryData.Livewght_mature_fem.Value / Convert.ToDecimal(multiplyWithMe));
             // Get the data generation procedure and HA.
             VariableData.Cells[31, 30] = LibraryData.GZ;
             VariableData.Cells[31, 31] = Convert.ToString(LibraryData.HA);
