@@ -29,6 +29,17 @@ namespace Pry.Tests
 
         static GridViewRowInfo Row(RadGridView grid, int modelNo) => grid.Rows.SingleOrDefault(x => ((Library)x.DataBoundItem).Model_no == modelNo);
 
+        // A click on a command cell raises CellContentClick and CellClick on the shown grid.
+        static void Click(RadGridView grid, string column, int modelNo, params string[] events)
+        {
+            var view = (DataGridView)grid.Controls[0];
+            var click = new DataGridViewCellEventArgs(grid.Columns.IndexOf(grid.Columns[column]), Row(grid, modelNo).Index);
+            foreach (var name in events)
+            {
+                typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { click });
+            }
+        }
+
         [Fact]
         public void DeleteCellDeletesItsModelWithoutTheLoadPrompt()
         {
@@ -36,13 +47,7 @@ namespace Pry.Tests
             Ui.Run(() =>
             {
                 var grid = Show(new LibraryForm());
-                // A click on a command cell raises CellContentClick and CellClick on the shown grid.
-                var view = (DataGridView)grid.Controls[0];
-                var click = new DataGridViewCellEventArgs(grid.Columns.IndexOf(grid.Columns["Delete"]), Row(grid, mine).Index);
-                foreach (var name in new[] { "OnCellContentClick", "OnCellClick" })
-                {
-                    typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { click });
-                }
+                Click(grid, "Delete", mine, "OnCellContentClick", "OnCellClick");
                 Assert.Null(Row(grid, mine));
                 Assert.NotNull(Row(grid, 2));
             }, "Yes", "OK");
@@ -65,10 +70,7 @@ namespace Pry.Tests
                 model.Weight_unit = "t";
                 mine = new LibraryBo().Save(model).Model_no;
                 main.DisplayInstance("Library");
-                var grid = Show(main.MdiChildren.OfType<LibraryForm>().Single());
-                var view = (DataGridView)grid.Controls[0];
-                var click = new DataGridViewCellEventArgs(grid.Columns.IndexOf(grid.Columns["Load"]), Row(grid, mine).Index);
-                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { click });
+                Click(Show(main.MdiChildren.OfType<LibraryForm>().Single()), "Load", mine, "OnCellContentClick");
                 var sheet = GlobalData.GetInstance().VariablesData.Cells;
                 cells = new[] { sheet[24, 22], sheet[25, 27], sheet[19, 22] }.Select(decimal.Parse).ToArray();
                 main.Close();
